@@ -38,10 +38,6 @@ namespace BraroTix
         Tools Tools = new Tools();
 
        
-        internal frmMain()
-        {
-            this.InitializeComponent();
-        }
 
         private void Startup()
         {

@@ -789,6 +789,8 @@ namespace BraroTix
                     // Attributes are read for index 0 before the panel, device list and images are
                     // built from them.
                     CmdCtrl.UpdateDeviceAttributes(0);
+                    SetHostType();
+                    SetItemType();
 
                     // Update the Device Information panels accordingly.
                     UpdateDeviceInfoPanel(0);
@@ -1186,7 +1188,7 @@ namespace BraroTix
                     // If the device hasn't been identified yet, it could be any HID device.
                     if (MyHid.deviceInformation.devicePathName != null)
                     {
-                        if ((MyDeviceManagement.MyDeviceManagement.DeviceNameMatch(m, MyHid.deviceInformation.devicePathName)))
+                        if ((MyDeviceManagement.DeviceNameMatch(m, MyHid.deviceInformation.devicePathName)))
                         {
                             HIDDongleDetected = ScanForHIDDongle(); 
                         
@@ -1212,7 +1214,7 @@ namespace BraroTix
                     // If the device is the MyHidDevice, it has been removed.
                     if (MyHid.deviceInformation.devicePathName != null)
                     {
-                        if ((MyDeviceManagement.MyDeviceManagement.DeviceNameMatch(m, MyHid.deviceInformation.devicePathName)))
+                        if ((MyDeviceManagement.DeviceNameMatch(m, MyHid.deviceInformation.devicePathName)))
                         {
                             WriteToLogs ("Evnetia Communications Controller removed.");
                             CmdCtrl.CloseCommunications();
@@ -1235,7 +1237,7 @@ namespace BraroTix
             {            
                 CmdCtrl.CloseCommunications();
                 HIDDongleDetected = false;
-                MyDeviceManagement.MyDeviceManagement.StopReceivingDeviceNotifications(HIDDongleNotificationHandle);
+                MyDeviceManagement.StopReceivingDeviceNotifications(HIDDongleNotificationHandle);
             }
             catch (Exception ex)
             {

@@ -903,7 +903,7 @@ namespace BraroTix
             this.txtStatusMfrClearFltCntr3Bit0Descr.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.txtStatusMfrClearFltCntr3Bit0Descr.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
             this.txtStatusMfrClearFltCntr3Bit0Descr.Location = new System.Drawing.Point(26, 88);
-            this.txtStatusMfrClearFltCntr3Bit0Descr.Name = "txtStatusMfrClearFltCntr3Bit0Descr";
+            this.txtStatusMfrClearFltCntr3Bit0Descr.Name = "txtStatusMfrClearFltCntr2Bit3Descr";
             this.txtStatusMfrClearFltCntr3Bit0Descr.ReadOnly = true;
             this.txtStatusMfrClearFltCntr3Bit0Descr.Size = new System.Drawing.Size(260, 21);
             this.txtStatusMfrClearFltCntr3Bit0Descr.TabIndex = 57;

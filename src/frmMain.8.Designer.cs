@@ -609,6 +609,7 @@ namespace BraroTix
 			this.btnMonitorClearFaults.TabIndex = 69;
 			this.btnMonitorClearFaults.Text = "Clear Faults";
 			this.btnMonitorClearFaults.UseVisualStyleBackColor = false;
+			this.btnMonitorClearFaults.Click += new System.EventHandler(this.btnMonitorClearFaults_Click);
 			//
 			//lblMonitorStatusTemp
 			//

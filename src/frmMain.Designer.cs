@@ -6,11 +6,6 @@ namespace BraroTix
     public partial class frmMain : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
-        /// <summary>
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
@@ -25,15 +20,6 @@ namespace BraroTix
 
         #region Windows Form Designer generated code
 
-        private System.Windows.Forms.PictureBox pbxStatusStatusInputReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusMfrSpecReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusCMLReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusVoutReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusTempReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusWordReload;
-        private System.Windows.Forms.PictureBox pbxStatusStatusIoutReload;
-        private System.Windows.Forms.PictureBox pbxStatusMfrClearFltCntr2Reload;
-        private System.Windows.Forms.PictureBox pbxStatusMfrClearFltCntr1Reload;
         #endregion
 
         private void pbxStatusMfrClearFltCntr1Reload_MouseHover(object sender, EventArgs e)

@@ -1029,207 +1029,6 @@ namespace BraroTix {
 		#endregion controls
 
 
-
-		private void frmMain_Load(System.Object sender, System.EventArgs e) {
-			lblStatusTitle.Visible = false;
-			btnStatusClearFaults.Visible = false;
-			ActiveControl = cmbCfgConfPnlSetBehaviorVal;
-
-			Text = "Evnetia PMBus GUI " + Application.ProductVersion;
-
-			lstLogs.Items.Add("UI opened, V" + Application.ProductVersion);
-			lstLogs.Items.Add("");
-			lstLogs.TopIndex = lstLogs.Items.Count - 1;
-			AddControlMouseEnterEvent(this);
-
-			//setup list for masters - right now this is fixed
-			hostAddresses.Add("C0H default");
-			// Builds 257 entries: the default entry at index 0, then "00H" through "FFH" at
-			// indexes 1 to 256. Address n is therefore at index n + 1, and the scanner callback
-			// below relies on that offset.
-			for (int i = 0; i <= 255; i++) {
-				hostAddresses.Add(i.ToString("X2") + "H");
-			}
-			foreach (string item in hostAddresses) {
-				cmbHostAddresses.Items.Add(item);
-			}
-			cmbHostAddresses.SelectedIndex = 0;
-
-			// The find-device timer is a Windows Forms timer, so its tick runs on the UI thread
-			// and may touch controls directly, unlike the polling timer.
-			tmrFindDevice = new System.Windows.Forms.Timer();
-			tmrFindDevice.Enabled = false;
-			tmrFindDevice.Tick += OnFindDeviceTimedEvent;
-
-			// This overrides the field's initial value of 1000, so the effective default polling
-			// period is 100 ms. The timer below is built with the same 100.
-			PollingInterval = 100;
-			// Created disabled. Polling starts only from btnToggleMonitoring_Click, and each tick
-			// re-arms the timer itself.
-			tmrPollingTimeout = new System.Timers.Timer(100);
-			tmrPollingTimeout.Enabled = false;
-			tmrPollingTimeout.Elapsed += OnPollingTimedEvent;
-
-			//USB HID dongle functions
-			DisplayResultOfAPICall3("Setting HID routing");
-
-			// Called directly from Load. It sets Dock and only traces the OS version, and it does
-			// not stop start-up on any version.
-			frmMain_onHandleCreated();
-
-			//enable dongle by default
-			HIDDongleDetected = GUI_USB_HID.HidDongle_FindTheHid(HIDDongleNotificationHandle,
-																 ref HIDDongleDetected,
-																 ref HIDDonglePathName);
-
-			if (HIDDongleDetected) {
-				DisplayResultOfAPICall3("");
-				DisplayResultOfAPICall3("Device found");
-				DisplayResultOfAPICall3("  DevicePathName: " + HIDDonglePathName);
-
-				tmrFindDevice.Enabled = false;
-				enableControls();
-			}
-
-			lblStatusTitle.Text = "Device Status ";
-			menuStrip1.Visible = true;
-
-			//hide some controls used for development
-			pbxDevice0Image.Visible = false;
-			pbxDevice1Image.Visible = false;
-			pbxDevice2Image.Visible = false;
-			pbxDevice3Image.Visible = false;
-			pbxDevice4Image.Visible = false;
-
-			//check VIN_OUT start levels faults at control. vin off max
-			if (txtCfgConfPnlDCMVinOffMaxVal.Text == "4500") {
-				chkCfgCfgPnlVinUVFault.Checked = false;
-				chkCfgCfgPnlDisableIoutOCFault.Checked = false;
-				chkCfgCfgPnlDisableVinOVFault.Checked = false;
-			}
-			else {
-				chkCfgCfgPnlVinUVFault.Checked = true;
-				chkCfgCfgPnlDisableIoutOCFault.Checked = true;
-				chkCfgCfgPnlDisableVinOVFault.Checked = true;
-			}
-		}
-
-		private void btnCfgWrite_Click(System.Object sender, EventArgs e) {
-
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("DevCfgWrite " + "U" + cmbFoundDevices.SelectedIndex.ToString() + "");
-			if (DevCfgWrite(ref HIDDongleDetected)) {
-				DisplayResultOfAPICall3("   Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-		}
-
-		private void btnCfgRead_Click(System.Object sender, EventArgs e) {
-			// Marks the bus busy so the polling tick skips its read while the configuration read
-			// runs. The write, status, and clear handlers do not set this flag.
-			transferInProgress = true;
-
-
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("DevCfgRead " + "U" + cmbFoundDevices.SelectedIndex.ToString() + "");
-
-			if (DevCfgRead(ref HIDDongleDetected)) {
-				DisplayResultOfAPICall3("   Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-			transferInProgress = false;
-		}
-
-
-
-		private void btnStatusReadAllStatus_Click(System.Object sender, EventArgs e) {
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("DevStatusReadAll " + "U" + cmbFoundDevices.SelectedIndex.ToString() + "");
-
-			if (DevStatusReadAll(ref HIDDongleDetected)) {
-				DisplayResultOfAPICall3("   Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-		}
-
-		private void btnStatusClearFaults_Click(System.Object sender, EventArgs e) {
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("USB HID EVNETIA DevStatusClearFaults " + cmbFoundDevices.SelectedItem + "");
-			if (DevStatusClearFaults(ref HIDDongleDetected)) {
-				DisplayResultOfAPICall3("Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-		}
-
-		//Clears all faults listed as checked
-		private void btnStatusClearCheckedFaults_Click(System.Object sender, EventArgs e) {
-			// card ends up as the selected index after being forced to 0, so this handler always
-			// targets the first entry in cmbFoundDevices.
-			uint card = 0;
-
-			// Setting SelectedIndex raises cmbFoundDevices_SelectedIndexChanged, which logs and
-			// rewrites the panel headers before the clear runs.
-			cmbFoundDevices.SelectedIndex = Convert.ToInt32(card);
-			card = (uint)cmbFoundDevices.SelectedIndex;
-
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("USB HID EVNETIA DevStatusClearCheckedFaults " + cmbFoundDevices.SelectedItem + "");
-			// The second argument is true here, unlike the Clear Faults button, which calls the
-			// same method without it.
-			if (DevStatusClearFaults(ref HIDDongleDetected, true)) {
-				DisplayResultOfAPICall3("Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-
-
-		}
-
-		/// <summary>
-		/// Discarding changes simply re-reads the configuration from the device over the current
-		/// values, and does nothing without a dongle.
-		/// </summary>
-		private void btnCfgConfigPnlDiscardChanges_Click(System.Object sender, EventArgs e) {
-			if (AreCardsConnected(ref HIDDongleDetected)) {
-				DevCfgRead(ref HIDDongleDetected);
-			}
-
-		}
-
-
-
-		private void frmMain_onFormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e) {
-			// we get here if we are about to close.
-
-
-			DisplayResultOfAPICall3("frmMain_onFormClosing()");
-
-
-			//stop polling
-			if (tmrPollingTimeout != null) {
-				tmrPollingTimeout.Enabled = false;
-				// This spin exits at once, because Enabled was just set false on this thread. A
-				// tick already running on a pool thread is not waited for, and it re-enables the
-				// timer when it finishes.
-				while (tmrPollingTimeout.Enabled) {
-					System.Diagnostics.Debug.Print("waiting for polling to end");
-				}
-			}
-
-			//DevDisableFaultResponses .0 = Bit 0 (1 = disable Vout UV fault response)
-			//Turn off all PS_KILLs to exit safely
-			DevDisableFaultResponses(true, 1, 0, 1, 0, 1, 0, 1, 0, 1, 0);
-		}
-
 		private void nudPollingRatems_ValueChanged(object sender, EventArgs e) {
 			findVectors();
 		}
@@ -1290,139 +1089,15 @@ namespace BraroTix {
 		}
 
 		private void btnMonitorClearFaults_Click(System.Object sender, EventArgs e) {
-			DevStatusClearFaults(ref HIDDongleDetected);
+			ClearFaults();
 		}
 
-		private void btnToggleMonitoring_Click(System.Object sender, EventArgs e) {
-			if (AreCardsConnected(ref HIDDongleDetected)) {
-				// The button caption is the only record of whether monitoring is running, so the
-				// "STOP" and "START" texts must stay exactly as written here.
-				if (btnToggleMonitoring.Text == "STOP") {
-					tmrPollingTimeout.Enabled = false;
-					// This exits immediately for the same reason as the close handler: Enabled is
-					// read back on the thread that set it. The real wait for an in-flight poll is
-					// the transferInProgress loop below.
-					while (tmrPollingTimeout.Enabled != false) {
-						System.Diagnostics.Debug.Print("waiting for polling to end");
-					}
-
-					// Busy-waits on the UI thread until the pool-thread poll clears the flag. The
-					// flag is a plain field, not volatile, and the UI is frozen while this loop
-					// spins.
-					while (transferInProgress == true) {
-						System.Diagnostics.Debug.Print("waiting for transfer to end");
-					}
-					btnToggleMonitoring.BackColor = System.Drawing.Color.Gainsboro;
-					btnToggleMonitoring.Text = "START";
-
-				}
-				else {
-
-					// PollingInterval is 100 after load, so the first tick comes 100 ms after
-					// START unless the interval was changed.
-					tmrPollingTimeout.Interval = PollingInterval;
-					tmrPollingTimeout.Enabled = true;
-					while (tmrPollingTimeout.Enabled != true) {
-						System.Diagnostics.Debug.Print("waiting for polling to start");
-					}
-
-					btnToggleMonitoring.BackColor = System.Drawing.Color.Red;
-					btnToggleMonitoring.Text = "STOP";
-
-				}
-			}
-			else {
-				DisplayResultOfAPICall3("Please connect to the cards first.");
-			}
-		}
-
-		/// <summary>
-		/// This does the same as the dongle-scan menu item. Both stop the find-device timer and
-		/// rebuild the device list when a dongle is found.
-		/// </summary>
-		private void btnConnectToDevices_Click(System.Object sender, EventArgs e) {
-			HIDDongleDetected = GUI_USB_HID.HidDongle_FindTheHid(HIDDongleNotificationHandle,
-																ref HIDDongleDetected,
-																ref HIDDonglePathName);
-
-			if (HIDDongleDetected) {
-				tmrFindDevice.Enabled = false;
-				enableControls();
-			}
-		}
-
-		private void cmbFoundDevices_SelectedIndexChanged(System.Object sender, EventArgs e) {
-			DisplayResultOfAPICall3("");
-			DisplayResultOfAPICall3("cmbFoundDevices_SelectedIndexChanged()");
-			if (AreCardsConnected(ref HIDDongleDetected)) {
-				// SelectedItem can be null if no host entry is selected, and then ToString throws.
-				// Load selects index 0 to avoid that.
-				lblMonitorU0Header.Text = "U0: PMBUS device @ " + cmbHostAddresses.SelectedItem.ToString();
-				lblMonitorU1Header.Text = "U1: PMBUS device @ " + cmbHostAddresses.SelectedItem.ToString();
-				lblMonitorU2Header.Text = "U2: PMBUS device @ " + cmbHostAddresses.SelectedItem.ToString();
-				lblMonitorU3Header.Text = "U3: PMBUS device @ " + cmbHostAddresses.SelectedItem.ToString();
-				lblMonitorU4Header.Text = "U4: PMBUS device @ " + cmbHostAddresses.SelectedItem.ToString();
-
-				// All four panel headers take the selected device text, so they stay in step with
-				// cmbFoundDevices.
-				lblCfgConfigPnlHeader.Text = "Configuration Panel " + "(" + cmbFoundDevices.SelectedItem.ToString() + ")";
-				lblCfgStatusPnlHeader.Text = "Status Panel " + "(" + cmbFoundDevices.SelectedItem.ToString() + ")";
-				lblCfgVoutPnlHeader.Text = "Vout Panel " + "(" + cmbFoundDevices.SelectedItem.ToString() + ")";
-				lblCfgLimitsPnlHeader.Text = "Limits Panel " + "(" + cmbFoundDevices.SelectedItem.ToString() + ")";
-			}
-
-		}
-
-
-
-
-
-
-
-		private void aboutToolStripMenuItem_Click(object sender, EventArgs e) {
-			AboutDialog myAboutDialog = new AboutDialog();
-			myAboutDialog.ShowDialog();
-		}
 
 		private void exitToolStripMenuItem1_Click(object sender, EventArgs e) {
-			DisplayResultOfAPICall3("Form Close");
+			WriteToLogs("Form Close");
 
 			this.Close();
 		}
-
-		//Opens a popup window which allows selection of the target device, adress scan fcn
-		private void scanForDigitalSupervisorToolStripMenuItem_Click(object sender, EventArgs e) {
-			lstLogs.Items.Add("Scanning for Digital Supervisors...");
-			FrmScanner popUp = new FrmScanner(transferInProgress, this.PollingInterval);
-			popUp.ChangeAddress.AddressChanged += (x, addr) =>
-			{
-				lstLogs.Items.Add(addr + " was slected as master address");
-				// The +1 skips the "C0H default" entry at index 0. Example: addr 0xC0 selects
-				// index 193, which is "C0H".
-				cmbHostAddresses.SelectedIndex = (Byte)(addr + 1);
-				cmbHostAddresses_Leave(null, null);
-				// The combo box is updated first and DevConfig.hostAddress last, so
-				// cmbHostAddresses_Leave runs before the shared address changes.
-				DevConfig.hostAddress = addr;
-			};
-			popUp.Show();
-
-		}
-
-		private void scanForEvnetiaUSBDongleToolStripMenuItem_Click(object sender, EventArgs e) {
-			HIDDongleDetected = GUI_USB_HID.HidDongle_FindTheHid(HIDDongleNotificationHandle,
-																	ref HIDDongleDetected,
-																	ref HIDDonglePathName);
-
-			if (HIDDongleDetected) {
-				tmrFindDevice.Enabled = false;
-				enableControls();
-			}
-
-
-
-		}
-
 
 
 		private void selectAllToolStripMenuItem_Click(object sender, EventArgs e) {
@@ -1464,21 +1139,6 @@ namespace BraroTix {
 		private void mnuRun_Click(object sender, System.EventArgs e) {
 		}
 
-		public void enableControls() {
-			// SelectedIndex is set before Clear. It needs at least one existing item, or setting
-			// index 0 throws.
-			cmbFoundDevices.SelectedIndex = 0;
-			cmbFoundDevices.Items.Clear();
-			// The bound is inclusive, so numOfChips + 1 entries are added, U0 through
-			// U(numOfChips). DevICPtr must have at least that many elements.
-			for (int i = 0; i <= DevID.numOfChips; i++) {
-				// Each entry shows the device address as two hex digits, for example 0x58 shows as
-				// "U1 Addr: 58H".
-				cmbFoundDevices.Items.Add("U" + i + " Addr: " + DevICPtr[i].deviceAddress.ToString("X2") + "H");
-			}
-
-
-		}
 
 		/// <summary>
 		/// This depends only on the dongle flag passed in; it sends no bus traffic to check for
@@ -1502,7 +1162,6 @@ namespace BraroTix {
 		}
 
 
-
 		public void parseReadStatusFaults(byte[] readBuff) {
 		}
 
@@ -1514,116 +1173,17 @@ namespace BraroTix {
 		}
 
 
-
-
-
-
-
-
-
 		//button pressed to clear log
 		private void lnkClearLog_Click(System.Object sender, EventArgs e) {
 			lstLogs.Items.Clear();
 		}
 
-		//triggered when form change (open close)
-		private void frmMain_FormClosing(object sender, FormClosingEventArgs e) {
-			frmMain_onFormClosing(sender, e);
-		}
-
-		#region adding controls
-		/// <summary>
-		/// Handlers are attached only to controls that are visible when this runs at load. Controls
-		/// hidden then, or added later, get no hint events.
-		/// </summary>
-		private void AddControlMouseEnterEvent(Control.ControlCollection pCtrls) {
-			foreach (Control ctl in pCtrls) {
-				if (ctl.Visible) {
-					// Tab controls also get a Selected handler, so the hint also updates when a
-					// tab is chosen, not only when the mouse enters.
-					if(ctl is TabControl) {
-						((TabControl)ctl).Selected += new TabControlEventHandler(this.lstLogs_TabItemMouseEnter);
-					}
-					ctl.MouseEnter += new EventHandler(this.lstLogs_ItemMouseEnter);
-					// Recurses into children, so nested panels inside tab pages are covered at any
-					// depth.
-					if (ctl.Controls.Count > 0)
-						AddControlMouseEnterEvent(ctl.Controls);
-				}
-			}
-		}
-
-		private void AddControlMouseEnterEvent(Form pForm) {
-			AddControlMouseEnterEvent(pForm.Controls);
-		}
-		#endregion adding controls 
-
 
 		#region event stuff
-		/// <summary>
-		/// Runs on a thread-pool thread, not the UI thread, because it is a System.Timers.Timer
-		/// Elapsed handler. The timer is one-shot by design: it is disabled on entry and re-enabled
-		/// on every exit path, so a slow transfer cannot make ticks overlap.
-		/// </summary>
-		private void OnPollingTimedEvent(object sender, ElapsedEventArgs e) {
-			tmrPollingTimeout.Enabled = false;    //turn off the timeout since we are polling now.
-			// If a manual read or write holds the bus, this tick is skipped and the timer is
-			// re-armed, so polling never interleaves with another transfer.
-			if (transferInProgress == true) {
-				tmrPollingTimeout.Enabled = true;
-				return;
-			}
-			// Set before the bus read so that button handlers and the toggle-off loop see the bus
-			// as busy until DevMonitorReadData returns.
-			transferInProgress = true;
-
-			if (DevMonitorReadData(ref HIDDongleDetected)) {
-				DisplayResultOfAPICall3("   Success");
-			}
-			else {
-				DisplayResultOfAPICall3("   Fail");
-			}
-			transferInProgress = false;
-			// A polling-rate change takes effect here, on the tick after it, not immediately.
-			// Example: with PollingInterval moved from 100 to 1000, the current 100 ms wait
-			// finishes first and the next wait is 1000 ms.
-			if (tmrPollingTimeout.Interval != PollingInterval) {
-				tmrPollingTimeout.Interval = PollingInterval;
-			}
-			tmrPollingTimeout.Enabled = true;
-			return;
-		}
-
-		/// <summary>
-		/// This runs on the UI thread, and FindTheHid may take time. Disabling the timer first
-		/// stops a second tick from queuing a scan while this one is still running.
-		/// </summary>
-		private void OnFindDeviceTimedEvent(object sender, EventArgs e) {
-			//Stop timer until we have service the event, otherwise
-			//we might miss the time we need to do this even.
-			tmrFindDevice.Enabled = false;
-
-			HIDDongleDetected = GUI_USB_HID.HidDongle_FindTheHid(HIDDongleNotificationHandle,
-																ref HIDDongleDetected,
-																ref HIDDonglePathName);
-
-			if (HIDDongleDetected) {
-				tmrFindDevice.Enabled = false;
-
-				enableControls();
-			}
-			else {
-				// Re-armed only on failure, so scanning repeats until a dongle is found and then
-				// stops for good.
-				tmrFindDevice.Enabled = true;
-			}
-		}
-
 
 
 		#endregion
 	}
-
 
 
 }
