@@ -224,7 +224,7 @@ namespace BraroTix
         // Raw word -> value: Y = (m * X + b) * 10^R solved for X
         public double ConvertToDirectFormat(double raw, string command)
         {
-            int m = GetDirectFormat_m(command);
+            int m = CommandDictionary.GetDirectFormat_m(command, itemType);
             int b = CommandDictionary.GetDirectFormat_b(command, itemType);
             int R = CommandDictionary.GetDirectFormat_R(command, itemType);
             double y = R >= 0 ? raw / Math.Pow(10, R) : raw * Math.Pow(10, -R);
@@ -234,7 +234,7 @@ namespace BraroTix
         // Value -> raw word: Y = (m * X + b) * 10^R
         public double ConvertFromDirectFormat(double value, string command)
         {
-            int m = GetDirectFormat_m(command);
+            int m = CommandDictionary.GetDirectFormat_m(command, itemType);
             int b = CommandDictionary.GetDirectFormat_b(command, itemType);
             int R = CommandDictionary.GetDirectFormat_R(command, itemType);
             double y = m * value + b;
@@ -383,13 +383,6 @@ namespace BraroTix
         public void DisplayException(string formName, Exception ex)
         {
             MessageBox.Show(ex.ToString(), "Exception in " + formName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
-        // A name missing from the type's table comes back as m = 0: read it as no scaling
-        private int GetDirectFormat_m(string command)
-        {
-            int m = CommandDictionary.GetDirectFormat_m(command, itemType);
-            return m == 0 ? 1 : m;
         }
 
         // Host for page 0, else Modules[page], made when missing

@@ -415,7 +415,7 @@ namespace BraroTix
             {
                 if (_directFormatDCMA_m.TryGetValue(word, out result)) { return result; }
             }
-            return result;
+            return 1;
         }
         /// <summary>
         /// Returns R for a name under the given module type. A miss returns 0, because a failed

@@ -764,6 +764,7 @@ namespace BraroTix
 			this.Text = "Evnetia Digital Interface Demo Board";
 			this.Load += new System.EventHandler(this.frmMain_Load);
 			this.Resize += new System.EventHandler(this.frmMain_Resize);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMain_Closed);
 			this.menuStrip1.ResumeLayout(false);
 			this.menuStrip1.PerformLayout();
 			this.statusStrip1.ResumeLayout(false);

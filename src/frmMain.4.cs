@@ -147,7 +147,7 @@ namespace BraroTix
             byte[] inputReportBuffer = new byte[MyHid.Capabilities.InputReportByteLength];
             byte numByte = System.Convert.ToByte(26);
             byte[] outputData = { numByte };
-            bool passed = SendCommand("MFR_CLEAR_FLT_CNTR_1", out inputReportBuffer, outputData);
+            bool passed = SendCommand("MFR_CLEAR_FLT_CNTR_2", out inputReportBuffer, outputData);
             return passed;
         }
         private void btnStatusReadAllStatus_Click(System.Object sender, System.EventArgs e)

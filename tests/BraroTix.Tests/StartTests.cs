@@ -1,0 +1,62 @@
+extern alias standin;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using standin::DongleStandIn;
+using Xunit;
+
+namespace BraroTix.Tests
+{
+    /// <summary>The window opens, finds the dongle, the supervisor and its modules, and its menus work.</summary>
+    public class StartTests
+    {
+        [Fact]
+        public void StartFindsDongleSupervisorAndModules()
+        {
+            using (Ui ui = new Ui(new Supervisor(0x50, "D44C110C060", 1, 2)))
+            {
+                Assert.Contains("Evnetia Communications Controller detected", ui.Log);
+                Assert.Equal(new[] { "50" }, ui.Items("cmbHostAddresses"));
+                Assert.Equal(new[] { "Digital Supervisor", "BCM1", "BCM2", "All" }, ui.Items("cmbFoundDevices"));
+            }
+        }
+
+        [Fact]
+        public void StartWithoutDongleSaysNotDetected()
+        {
+            using (Ui ui = new Ui())
+            {
+                Assert.Contains("Evnetia Communications Controller not detected", ui.Log);
+                Assert.Empty(ui.Items("cmbFoundDevices"));
+            }
+        }
+
+        [Fact]
+        public void FileExitClosesTheWindow()
+        {
+            // File > Exit ends WinForms for the whole domain, so it runs in a domain of its own.
+            AppDomain domain = AppDomain.CreateDomain("FileExit", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                FileExit run = (FileExit)domain.CreateInstanceAndUnwrap(typeof(FileExit).Assembly.FullName, typeof(FileExit).FullName);
+                Assert.True(run.Click());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+    }
+
+    public class FileExit : MarshalByRefObject
+    {
+        public bool Click()
+        {
+            using (Ui ui = new Ui(new Supervisor(0x50, "D44C110C060", 1)))
+            {
+                ui.Click("exitToolStripMenuItem");
+                return ui.Form.IsDisposed;
+            }
+        }
+    }
+}
