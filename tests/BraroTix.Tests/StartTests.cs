@@ -32,6 +32,26 @@ namespace BraroTix.Tests
         }
 
         [Fact]
+        public void HelpAboutOpensTheAboutDialog()
+        {
+            using (Ui ui = new Ui())
+            {
+                Assert.Matches("^About: .*Version ", ui.ClickAndAnswer("aboutToolStripMenuItem", "OK"));
+            }
+        }
+
+        [Fact]
+        public void ClearLogEmptiesTheLog()
+        {
+            using (Ui ui = new Ui(new Supervisor(0x50, "D44C110C060", 1)))
+            {
+                Assert.NotEmpty(ui.Log);
+                ui.Click("linkClearLog");
+                Assert.Empty(ui.Log);
+            }
+        }
+
+        [Fact]
         public void FileExitClosesTheWindow()
         {
             // File > Exit ends WinForms for the whole domain, so it runs in a domain of its own.

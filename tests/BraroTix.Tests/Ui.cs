@@ -84,35 +84,46 @@ namespace BraroTix.Tests
             get { return Get<CommandController>("CmdCtrl"); }
         }
 
-        /// <summary>Clicks a button, label, picture or menu item, as the mouse would.</summary>
+        /// <summary>Clicks a button, label, link, picture or menu item, as the mouse would.</summary>
         public void Click(string name)
         {
             object item = Get<object>(name);
-            Run(() =>
-            {
-                if (item is ToolStripItem)
-                {
-                    ((ToolStripItem)item).PerformClick();
-                }
-                else
-                {
-                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
-                }
-            });
+            Run(() => ClickNow(item));
         }
 
-        /// <summary>Clicks and answers the message box that the click opens with the button named.</summary>
-        public void ClickAndAnswer(string name, string answer)
+        static void ClickNow(object item)
+        {
+            if (item is ToolStripItem)
+            {
+                ((ToolStripItem)item).PerformClick();
+            }
+            else if (item is LinkLabel)
+            {
+                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { new LinkLabelLinkClickedEventArgs(((LinkLabel)item).Links[0]) });
+            }
+            else
+            {
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(item, new object[] { EventArgs.Empty });
+            }
+        }
+
+        /// <summary>
+        /// Clicks, then answers the dialog that the click opens with the button named; returns the dialog's title and texts.
+        /// </summary>
+        public string ClickAndAnswer(string name, string answer)
         {
             object item = Get<object>(name);
-            IAsyncResult click = marshal.BeginInvoke((Action)(() => ((Button)item).PerformClick()));
-            WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f != Form));
-            Run(() =>
+            IAsyncResult click = marshal.BeginInvoke((Action)(() => ClickNow(item)));
+            WaitFor(() => Application.OpenForms.Cast<Form>().Any(f => f != Form && f.Visible));
+            string shown = Run(() =>
             {
-                Form box = Application.OpenForms.Cast<Form>().First(f => f != Form);
+                Form box = Application.OpenForms.Cast<Form>().First(f => f != Form && f.Visible);
+                string texts = box.Text + ": " + string.Join(" ", box.Controls.Cast<Control>().Where(c => !(c is Button)).Select(c => c.Text));
                 box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == answer).PerformClick();
+                return texts;
             });
             marshal.EndInvoke(click);
+            return shown;
         }
 
         public void Select(string name, int index)

@@ -1,0 +1,155 @@
+extern alias standin;
+using System;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+using standin::DongleStandIn;
+using Xunit;
+
+namespace BraroTix.Tests
+{
+    /// <summary>The Monitor tab: polling, Enable/Disable Device, Clear Faults and the synchronous buttons.</summary>
+    public class MonitorTests
+    {
+        [Fact]
+        public void StartMonitoringShowsReadingsAtTheNewRateAndColoursTheDiagram()
+        {
+            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1, 2);
+            supervisor.SetRegister(0, "STATUS_TEMPERATURE", new byte[] { 0x80 });
+            using (Ui ui = OnMonitorTab(supervisor))
+            {
+                SetPollingRate(ui, 300);
+                ui.Click("btnToggleMonitoring");
+
+                Assert.Equal("Stop Monitoring", ui.Text("btnToggleMonitoring"));
+                Assert.Equal(300, ui.Get<System.Timers.Timer>("tmrPollingTimeout").Interval);
+                Assert.Equal("384", ui.Text("lblMonitorU1VinVal"));
+                Assert.Equal("48", ui.Text("lblMonitorU1VoutVal"));
+                Assert.Equal("9.6", ui.Text("lblMonitorU2IoutVal"));
+                Assert.Equal("5.2", ui.Text("lblMonitorU2RoutVal"));
+                Assert.Equal("1.2", ui.Text("lblMonitorMasterIinVal"));
+                Assert.Equal(Color.Red, BackColor(ui, "pbxDevice0Image"));
+
+                // The next polls follow the devices
+                supervisor.SetRegister(1, "READ_VIN", supervisor.Register(1, "READ_VOUT"));
+                supervisor.SetRegister(0, "STATUS_TEMPERATURE", new byte[] { 0x00 });
+                Ui.WaitFor(() => ui.Text("lblMonitorU1VinVal") == "48");
+                Ui.WaitFor(() => BackColor(ui, "pbxDevice0Image") == Color.White);
+                ui.Click("btnToggleMonitoring");
+            }
+        }
+
+        [Fact]
+        public void StopMonitoringLeavesNoPollRunning()
+        {
+            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1);
+            using (Ui ui = OnMonitorTab(supervisor))
+            {
+                SetPollingRate(ui, 300);
+                ui.Click("btnToggleMonitoring");
+                ui.Click("btnToggleMonitoring");
+                Assert.Equal("Start Monitoring", ui.Text("btnToggleMonitoring"));
+                Thread.Sleep(400);
+
+                string exchange = ui.CmdCtrl.CommDataString;
+                supervisor.SetRegister(1, "READ_VIN", supervisor.Register(1, "READ_VOUT"));
+                Thread.Sleep(1000);
+                Assert.Equal("384", ui.Text("lblMonitorU1VinVal"));
+                Assert.Equal(exchange, ui.CmdCtrl.CommDataString);
+            }
+        }
+
+        [Fact]
+        public void EnableDisableDeviceWritesOperationAndFollowsStatusWord()
+        {
+            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1, 2);
+            using (Ui ui = OnMonitorTab(supervisor))
+            {
+                ui.Click("btnMonitorU1Enable");
+                Assert.Equal(new byte[] { 0x00 }, supervisor.Register(1, "OPERATION"));
+                Assert.Equal("Enable Device", ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(Color.White, BackColor(ui, "pbxDevice1Image"));
+
+                ui.Click("btnMonitorU1Enable");
+                Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
+                Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
+            }
+        }
+
+        [Fact]
+        public void DisablingOneModuleLeavesTheSelectedModuleAsItIs()
+        {
+            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1, 2);
+            using (Ui ui = OnMonitorTab(supervisor))
+            {
+                ui.Select("cmbFoundDevices", 1);
+                string before = ui.Text("btnMonitorU1Enable");
+                ui.Click("btnMonitorU2Enable");
+                Assert.Equal(new byte[] { 0x00 }, supervisor.Register(2, "OPERATION"));
+                Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
+                Assert.Equal("Enable Device", ui.Text("btnMonitorU2Enable"));
+                Assert.Equal(before, ui.Text("btnMonitorU1Enable"));
+            }
+        }
+
+        [Fact]
+        public void ClearFaultsClearsTheSelectedModulesFaults()
+        {
+            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1, 2);
+            using (Ui ui = OnMonitorTab(supervisor))
+            {
+                ui.Select("cmbFoundDevices", 1);
+                Assert.NotEqual(0, supervisor.Register(1, "STATUS_TEMPERATURE")[0]);
+                ui.Click("btnMonitorClearFaults");
+                Assert.Equal(0, supervisor.Register(1, "STATUS_TEMPERATURE")[0]);
+                Assert.Equal(new byte[2], supervisor.Register(1, "STATUS_WORD"));
+            }
+        }
+
+        [Fact]
+        public void SynchronousDisableEnableSwitchesEverySupervisorsModule()
+        {
+            Supervisor first = new Supervisor(0x50, "BCM4414X01", 1);
+            Supervisor second = new Supervisor(0x51, "BCM4414X01", 1);
+            using (Ui ui = OnMonitorTab(first, second))
+            {
+                Assert.True(Ui.Run(() => ui.Get<Button>("btnSyncEnable").Visible));
+                ui.Click("btnSyncDisable");
+                Assert.Equal(new byte[] { 1 }, second.Register(0, "PAGE"));
+                Assert.Equal(new byte[] { 0x00 }, first.Register(1, "OPERATION"));
+                Assert.Equal(new byte[] { 0x00 }, second.Register(1, "OPERATION"));
+                Assert.Equal("Enable Device", ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(Color.White, BackColor(ui, "pbxDevice1Image"));
+
+                ui.Click("btnSyncEnable");
+                Assert.Equal(new byte[] { 0x80 }, first.Register(1, "OPERATION"));
+                Assert.Equal(new byte[] { 0x80 }, second.Register(1, "OPERATION"));
+                Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
+            }
+        }
+
+        // The window started against the stand-in, with the Monitor tab in front
+        private static Ui OnMonitorTab(params Supervisor[] supervisors)
+        {
+            Ui ui = new Ui(supervisors);
+            TabControl tabs = ui.Get<TabControl>("tabModes");
+            TabPage monitor = ui.Get<TabPage>("tabMonitor");
+            Ui.Run(() => tabs.SelectedTab = monitor);
+            return ui;
+        }
+
+        private static void SetPollingRate(Ui ui, int milliseconds)
+        {
+            NumericUpDown rate = ui.Get<NumericUpDown>("nudMonitorPollingRatems");
+            Ui.Run(() => rate.Value = milliseconds);
+        }
+
+        private static Color BackColor(Ui ui, string name)
+        {
+            Control control = ui.Get<Control>(name);
+            return Ui.Run(() => control.BackColor);
+        }
+    }
+}
