@@ -7,9 +7,12 @@ using BraroTix.CustomStruct;
 namespace BraroTix
 {
     /// <summary>
-    /// Sends PMBus commands through the dongle (report layout in PROTOCOL.md) and caches what it
-    /// reads of the active host and its modules. Each exchange holds one lock, so the UI and the
-    /// polling thread do not interleave; the Read/Update methods hold it for their whole page.
+    /// Sends PMBus commands through the dongle and caches what it reads of the active host and its
+    /// modules. Output report: [1] count of what follows, [2] address (7-bit << 1), [3] command,
+    /// [4..] data, low byte first. Input report: [1] count, [2] address, [3] command, [4] status
+    /// (Acknowledge.ACK or a code of CommandDictionary._errorPMBus), [5..] data. Each exchange
+    /// holds one lock, so callers on other threads do not interleave; the Read/Update methods
+    /// hold it for their whole page.
     /// </summary>
     public class CommandController
     {

@@ -47,6 +47,8 @@ namespace BraroTix
 
                 tmrPollingTimeout = new System.Timers.Timer();
                 tmrPollingTimeout.Elapsed += new ElapsedEventHandler(OnPollingEvent);
+                // Polls run on the UI thread: they touch controls and set the page between exchanges
+                tmrPollingTimeout.SynchronizingObject = this;
 
                 hostAddresses = new List<string>();
 
@@ -117,9 +119,11 @@ namespace BraroTix
                                         foreach (object subCtrl in (subctrlPanel as Panel).Controls)
                                         {
                                             // Only labels exactly four levels down qualify:
-                                            // FlowLayoutPanel, Panel, Panel, Label, with "Cmd" in
-                                            // the name. Labels at any other depth get no hint.
-                                            if (subCtrl is Label && (subCtrl as Label).Name.Contains("Cmd"))
+                                            // FlowLayoutPanel, Panel, Panel, Label, with a name
+                                            // ending in "Cmd" (not lblCfgVoutPnlVoutCmdCode, the
+                                            // "21h" beside VOUT_COMMAND). Labels at any other depth
+                                            // get no hint.
+                                            if (subCtrl is Label && (subCtrl as Label).Name.EndsWith("Cmd"))
                                             {
 
                                                 Label commandLabel = (Label)subCtrl;
@@ -545,8 +549,7 @@ namespace BraroTix
         }
 
         /// <summary>
-        /// This runs on a System.Timers.Timer thread, not the UI thread. The dot and label updates
-        /// below marshal themselves through Invoke.
+        /// Raised on the UI thread (the timer's SynchronizingObject is the form).
         /// </summary>
         private void OnPollingEvent(Object source, ElapsedEventArgs e)
         {

@@ -300,8 +300,10 @@ namespace BraroTix
                     // Reading sooner could return the state from before the change.
                     Thread.Sleep(350);
 
-                    // Read back our STATUS_WORD to verify to correct state.
-                    ReadStatusWord(out inputReport);
+                    // Read back this module's STATUS_WORD to verify the correct state (ReadStatusWord
+                    // would set the selected device's button from it).
+                    if (SendCommand("STATUS_WORD", out inputReport))
+                        UpdateModuleState(index, inputReport);
                 }
             }
             catch (Exception)
@@ -716,6 +718,7 @@ namespace BraroTix
             hostAddresses.Clear();
             ClearHostAddressList();
             this.cmbFoundDevices.Items.Clear();
+            indexFoundDevices.Clear();
 
             try
             {
@@ -791,6 +794,8 @@ namespace BraroTix
                     CmdCtrl.UpdateDeviceAttributes(0);
                     SetHostType();
                     SetItemType();
+                    // Read again, so the words convert with the coefficients of the type just set
+                    CmdCtrl.UpdateDeviceAttributes(0);
 
                     // Update the Device Information panels accordingly.
                     UpdateDeviceInfoPanel(0);

@@ -323,6 +323,7 @@ namespace BraroTix
                 UpdateDeviceInfoPanel(0);
 
                 cmbFoundDevices.Items.Clear();
+                indexFoundDevices.Clear();
                 if (hostDetected)
                 {
                     UpdateFoundDevices(0);
@@ -703,8 +704,10 @@ namespace BraroTix
                     UpdateDeviceBackColor(0);
                 }
 
+                // Only a set OFF bit paints the device white: a clear one would undo the fault colour
                 temp = Tools.GetBits(byteStatusBits, 6, 1);
-                UpdateDeviceBackColor(temp, true);
+                if (temp == 1)
+                    UpdateDeviceBackColor(temp, true);
             }
             catch (Exception ex)
             {
@@ -1181,12 +1184,12 @@ namespace BraroTix
             if (HIDDongleDetected)
             {
                 WriteToLogs("Evnetia Communications Controller detected");
-                mnuToolScanForMasters.Enabled = true;
+                scanForDigitalSupervisorToolStripMenuItem.Enabled = true;
             }
             else
             {
                 WriteToLogs("Evnetia Communications Controller not detected");
-                mnuToolScanForMasters.Enabled = false;
+                scanForDigitalSupervisorToolStripMenuItem.Enabled = false;
                 mnuToolScanForDevices.Enabled = false;
             }
             return HIDDongleDetected;

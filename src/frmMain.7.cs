@@ -371,6 +371,8 @@ namespace BraroTix {
                                     Array.Reverse(bitArray);
                                     string hexByte = Tools.BinaryToHex(string.Join("", bitArray));
                                     dataByte = Tools.SplitToBytes(hexByte);
+                                    // STATUS_WORD goes low byte first.
+                                    Array.Reverse(dataByte);
 
                                     success = ResetStatusByByte(pnlTable.Name, out buffer, dataByte);
 

@@ -1,5 +1,5 @@
 // Stand-in for the USB HID dongle and the PMBus devices behind it, written from the program's
-// callers (src/frmMain*.cs) and PROTOCOL.md. This file: the dongle, serving 65-byte reports on a
+// callers (src/frmMain*.cs, src/CommandController.cs). This file: the dongle, serving 65-byte reports on a
 // pseudo-terminal whose slave is linked at the path the program opens (HID_DEVICE_PATH).
 using System;
 using System.IO;
@@ -108,7 +108,7 @@ namespace DongleStandIn
             }
         }
 
-        // One output report in, one input report out (PROTOCOL.md).
+        // One output report in, one input report out (layout: src/CommandController.cs).
         private byte[] Answer(byte[] output)
         {
             byte[] input = new byte[REPORT];

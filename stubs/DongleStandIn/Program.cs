@@ -1,5 +1,5 @@
 // Stand-in for the USB HID dongle and the PMBus devices behind it, written from the program's
-// callers (src/frmMain*.cs) and PROTOCOL.md. This file: the command line.
+// callers (src/frmMain*.cs, src/CommandController.cs). This file: the command line.
 //   mono DongleStandIn.exe LINKPATH [ADDRESS=MFR_MODEL[:PAGES]]...
 //   e.g. DongleStandIn.exe /tmp/dongle 50=D44C110C060:1234 51=DCM5614X01:1
 using System;

@@ -1,5 +1,4 @@
 extern alias standin;
-using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -28,13 +27,31 @@ namespace BraroTix.Tests
                 Assert.Equal("9.6", ui.Text("lblMonitorU2IoutVal"));
                 Assert.Equal("5.2", ui.Text("lblMonitorU2RoutVal"));
                 Assert.Equal("1.2", ui.Text("lblMonitorMasterIinVal"));
-                Assert.Equal(Color.Red, BackColor(ui, "pbxDevice0Image"));
 
-                // The next polls follow the devices
+                // The timer's polls colour the diagram from STATUS_BYTE and follow the readings
+                Ui.WaitFor(() => BackColor(ui, "pbxDevice0Image") == Color.Red);
                 supervisor.SetRegister(1, "READ_VIN", supervisor.Register(1, "READ_VOUT"));
                 supervisor.SetRegister(0, "STATUS_TEMPERATURE", new byte[] { 0x00 });
                 Ui.WaitFor(() => ui.Text("lblMonitorU1VinVal") == "48");
                 Ui.WaitFor(() => BackColor(ui, "pbxDevice0Image") == Color.White);
+                ui.Click("btnToggleMonitoring");
+            }
+        }
+
+        [Fact]
+        public void PollShowsTheReadingsTheTypeHasOfCheckedDevicesOnly()
+        {
+            using (Ui ui = OnMonitorTab(new Supervisor(0x50, "D24C110C060", 1, 2)))
+            {
+                CheckBox pollU2 = ui.Get<CheckBox>("chkMonitorPollU2");
+                Ui.Run(() => pollU2.Checked = false);
+                ui.Click("btnToggleMonitoring");
+
+                Assert.Equal("280", ui.Text("lblMonitorU1VinVal"));
+                Assert.Equal("28", ui.Text("lblMonitorU1VoutVal"));
+                Assert.False(Visible(ui, "lblMonitorU1IinVal"));
+                Assert.False(Visible(ui, "lblMonitorU1RoutVal"));
+                Assert.Equal("", ui.Text("lblMonitorU2VinVal"));
                 ui.Click("btnToggleMonitoring");
             }
         }
@@ -62,9 +79,11 @@ namespace BraroTix.Tests
         [Fact]
         public void EnableDisableDeviceWritesOperationAndFollowsStatusWord()
         {
-            Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1, 2);
+            // One VIA BCM supervisor: no synchronous buttons
+            Supervisor supervisor = new Supervisor(0x50, "BCM4414X01", 1, 2);
             using (Ui ui = OnMonitorTab(supervisor))
             {
+                Assert.False(Visible(ui, "btnSyncEnable"));
                 ui.Click("btnMonitorU1Enable");
                 Assert.Equal(new byte[] { 0x00 }, supervisor.Register(1, "OPERATION"));
                 Assert.Equal("Enable Device", ui.Text("btnMonitorU1Enable"));
@@ -84,12 +103,12 @@ namespace BraroTix.Tests
             using (Ui ui = OnMonitorTab(supervisor))
             {
                 ui.Select("cmbFoundDevices", 1);
-                string before = ui.Text("btnMonitorU1Enable");
                 ui.Click("btnMonitorU2Enable");
                 Assert.Equal(new byte[] { 0x00 }, supervisor.Register(2, "OPERATION"));
-                Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
                 Assert.Equal("Enable Device", ui.Text("btnMonitorU2Enable"));
-                Assert.Equal(before, ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
+                Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
+                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
             }
         }
 
@@ -114,7 +133,7 @@ namespace BraroTix.Tests
             Supervisor second = new Supervisor(0x51, "BCM4414X01", 1);
             using (Ui ui = OnMonitorTab(first, second))
             {
-                Assert.True(Ui.Run(() => ui.Get<Button>("btnSyncEnable").Visible));
+                Assert.True(Visible(ui, "btnSyncEnable"));
                 ui.Click("btnSyncDisable");
                 Assert.Equal(new byte[] { 1 }, second.Register(0, "PAGE"));
                 Assert.Equal(new byte[] { 0x00 }, first.Register(1, "OPERATION"));
@@ -144,6 +163,12 @@ namespace BraroTix.Tests
         {
             NumericUpDown rate = ui.Get<NumericUpDown>("nudMonitorPollingRatems");
             Ui.Run(() => rate.Value = milliseconds);
+        }
+
+        private static bool Visible(Ui ui, string name)
+        {
+            Control control = ui.Get<Control>(name);
+            return Ui.Run(() => control.Visible);
         }
 
         private static Color BackColor(Ui ui, string name)
