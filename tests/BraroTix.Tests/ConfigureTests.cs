@@ -43,7 +43,7 @@ namespace BraroTix.Tests
                 Assert.Equal("00", ui.Text("txtCfgConfPnlOperationHex"));
                 Assert.Equal("Off", ui.Text("cmbCfgConfPnlOperationVal"));
                 Assert.Equal("0032", ui.Text("txtCfgConfPnlTonDelayHex"));
-                Assert.Equal(50m, Value(ui, "nudCfgConfPnlTonDelayVal"));
+                Assert.Equal(50m, ui.Value("nudCfgConfPnlTonDelayVal"));
                 Assert.Equal("02", ui.Text("txtCfgConfPnlBCMENPolHex"));
                 Assert.True(Checked(ui, "rdbCfgConfPnlBCMENPolHigh"));
                 Assert.Equal("4008", ui.Text("txtCfgConfPnlDisableFaultHex"));
@@ -51,14 +51,14 @@ namespace BraroTix.Tests
                 Assert.False(Checked(ui, "chkCfgCfgPnlDisableIoutOCFault"));
                 for (int i = 0; i < limits.Length; i++)
                 {
-                    Assert.Equal(0x50 + i, (int)Value(ui, limitSpinners[i]));
+                    Assert.Equal(0x50 + i, (int)ui.Value(limitSpinners[i]));
                     Assert.Equal((0x50 + i).ToString("X4"), ui.Text(limitSpinners[i].Replace("nud", "txt") + "Hex"));
                 }
                 // 80% of 125 C, 83% of 435 V, 85% of 5.625 A.
                 Assert.Equal("100", ui.Text("txtCfgLimitsPnlOTFaultVal"));
                 Assert.Equal("361.05", ui.Text("txtCfgLimitsPnlVinOVWarnVal"));
                 Assert.Equal("4.781", ui.Text("txtCfgLimitsPnlIinOCWarnVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgLimitsPnlOTFaultHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgLimitsPnlOTFaultHex"));
             }
         }
 
@@ -82,8 +82,8 @@ namespace BraroTix.Tests
                 Assert.Equal("B0", ui.Text("lblCfgConfPnlCapablHex"));
                 Assert.Equal("40", ui.Text("txtCfgVoutPnlVoutModeHex"));
                 Assert.Equal("0546", ui.Text("txtCfgVoutPnlVoutCmdHex"));
-                Assert.True(Shown(ui, "pnlCfgConfPnlDCMSetBehavior") && Shown(ui, "pnlCfgConfPnlDCMReadNum"));
-                Assert.False(Shown(ui, "pnlCfgConfPnlTonDelay") || Shown(ui, "pnlCfgConfPnlBCMENPol"));
+                Assert.True(ui.Visible("pnlCfgConfPnlDCMSetBehavior") && ui.Visible("pnlCfgConfPnlDCMReadNum"));
+                Assert.False(ui.Visible("pnlCfgConfPnlTonDelay") || ui.Visible("pnlCfgConfPnlBCMENPol"));
             }
         }
 
@@ -100,11 +100,11 @@ namespace BraroTix.Tests
                 Assert.Equal("0546", ui.Text("txtCfgVoutPnlVoutCmdHex"));
                 Assert.Equal("13.5", ui.Text("txtCfgVoutPnlVoutCmdVal"));
                 // 60% of MFR_IOUT_MAX (25 A).
-                Assert.Equal(60m, Value(ui, "nudCfgConfPnlDCMAMfrConstCurrent"));
+                Assert.Equal(60m, ui.Value("nudCfgConfPnlDCMAMfrConstCurrent"));
                 Assert.Equal("15", ui.Text("txtCfgConfPnlDCMAMfrConstCurrentVal"));
                 Assert.Equal(0x3C, Tools.HexToDecimal(ui.Text("txtCfgConfPnlDCMAMfrConstCurrentHex")));
-                Assert.True(Shown(ui, "pnlCfgVoutPnlVoutCommand") && Shown(ui, "pnlCfgConfPnlDCMAMfrConstCurrent"));
-                Assert.True(Shown(ui, "btnCfgSaveConfig"));
+                Assert.True(ui.Visible("pnlCfgVoutPnlVoutCommand") && ui.Visible("pnlCfgConfPnlDCMAMfrConstCurrent"));
+                Assert.True(ui.Visible("btnCfgSaveConfig"));
             }
         }
 
@@ -116,12 +116,12 @@ namespace BraroTix.Tests
             {
                 ui.Select("cmbCfgConfPnlOperationVal", 0);
                 ui.Select("cmbCfgConfPnlClrFltsVal", 1);
-                SetValue(ui, "nudCfgConfPnlTonDelayVal", 50);
+                ui.SetValue("nudCfgConfPnlTonDelayVal", 50);
                 ui.Click("rdbCfgConfPnlBCMENPolHigh");
                 ui.Click("chkCfgCfgPnlDisableIoutOCFault");
                 for (int i = 0; i < limits.Length; i++)
                 {
-                    SetValue(ui, limitSpinners[i], 70 + i);
+                    ui.SetValue(limitSpinners[i], 70 + i);
                 }
                 ui.Click("btnCfgWrite");
 
@@ -142,8 +142,8 @@ namespace BraroTix.Tests
                 // Read back: the fields hold what was written and no longer show as modified.
                 Assert.Equal("0032", ui.Text("txtCfgConfPnlTonDelayHex"));
                 Assert.Equal("0046", ui.Text("txtCfgLimitsPnlOTFaultHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgLimitsPnlOTFaultHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlOperationHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgLimitsPnlOTFaultHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlOperationHex"));
             }
         }
 
@@ -155,8 +155,8 @@ namespace BraroTix.Tests
             {
                 Assert.Equal("All", ui.Text("cmbFoundDevices"));
                 Assert.Equal("FF", ui.Text("txtCfgConfPnlPageHex"));
-                SetValue(ui, "nudCfgConfPnlTonDelayVal", 40);
-                SetValue(ui, "nudCfgLimitsPnlOTWarn", 60);
+                ui.SetValue("nudCfgConfPnlTonDelayVal", 40);
+                ui.SetValue("nudCfgLimitsPnlOTWarn", 60);
                 ui.Click("rdbCfgConfPnlBCMENPolHigh");
                 ui.Click("btnCfgWrite");
 
@@ -167,7 +167,7 @@ namespace BraroTix.Tests
                     Assert.Equal(new byte[] { 0x02 }, supervisor.Register(page, "BCM_EN_POLARITY"));
                 }
                 Assert.Equal("003C", ui.Text("txtCfgLimitsPnlOTWarnHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgLimitsPnlOTWarnHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgLimitsPnlOTWarnHex"));
             }
         }
 
@@ -196,13 +196,13 @@ namespace BraroTix.Tests
             using (Ui ui = OnDevice(supervisor, 1))
             {
                 Type(ui, "txtCfgVoutPnlVoutCmdVal", "13.5");
-                SetValue(ui, "nudCfgConfPnlDCMAMfrConstCurrent", 60);
+                ui.SetValue("nudCfgConfPnlDCMAMfrConstCurrent", 60);
                 ui.Click("btnCfgWrite");
 
                 Assert.Equal(new byte[] { 0x46, 0x05 }, supervisor.Register(1, "VOUT_COMMAND"));
                 Assert.Equal(new byte[] { 0x3C, 0x00 }, supervisor.Register(1, "MFR_CONSTANT_CURRENT"));
                 Assert.Equal("0546", ui.Text("txtCfgVoutPnlVoutCmdHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgVoutPnlVoutCmdHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgVoutPnlVoutCmdHex"));
                 Assert.DoesNotContain(ui.Log, line => line.Contains("Error"));
             }
         }
@@ -215,8 +215,8 @@ namespace BraroTix.Tests
             {
                 ui.Select("cmbCfgConfPnlOperationVal", 0);
                 ui.Select("cmbCfgConfPnlClrFltsVal", 1);
-                SetValue(ui, "nudCfgConfPnlTonDelayVal", 50);
-                SetValue(ui, "nudCfgLimitsPnlOTFault", 90);
+                ui.SetValue("nudCfgConfPnlTonDelayVal", 50);
+                ui.SetValue("nudCfgLimitsPnlOTFault", 90);
                 ui.Click("rdbCfgConfPnlBCMENPolHigh");
                 ui.Click("chkCfgCfgPnlVinUVFault");
                 // Discard does not read the device again: a change there since the last read stays unseen.
@@ -227,7 +227,7 @@ namespace BraroTix.Tests
                 Assert.Equal("On", ui.Text("cmbCfgConfPnlOperationVal"));
                 Assert.Equal(0, Ui.Run(() => ui.Get<ComboBox>("cmbCfgConfPnlClrFltsVal").SelectedIndex));
                 Assert.Equal("0014", ui.Text("txtCfgConfPnlTonDelayHex"));
-                Assert.Equal(20m, Value(ui, "nudCfgConfPnlTonDelayVal"));
+                Assert.Equal(20m, ui.Value("nudCfgConfPnlTonDelayVal"));
                 Assert.Equal("0064", ui.Text("txtCfgLimitsPnlOTFaultHex"));
                 Assert.Equal("125", ui.Text("txtCfgLimitsPnlOTFaultVal"));
                 Assert.True(Checked(ui, "rdbCfgConfPnlBCMENPolLow"));
@@ -236,7 +236,7 @@ namespace BraroTix.Tests
                 foreach (string box in new[] { "txtCfgConfPnlOperationHex", "txtCfgConfPnlTonDelayHex", "txtCfgLimitsPnlOTFaultHex",
                                                "txtCfgConfPnlBCMENPolHex", "txtCfgConfPnlDisableFaultHex" })
                 {
-                    Assert.Equal(Color.White, BackColor(ui, box));
+                    Assert.Equal(Color.White, ui.BackColor(box));
                 }
                 Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
             }
@@ -266,27 +266,27 @@ namespace BraroTix.Tests
             {
                 // Hex: the spinner takes the code, the value is that percent of 125 C.
                 Type(ui, "txtCfgLimitsPnlOTFaultHex", "50");
-                Assert.Equal(80m, Value(ui, "nudCfgLimitsPnlOTFault"));
+                Assert.Equal(80m, ui.Value("nudCfgLimitsPnlOTFault"));
                 Assert.Equal("100", ui.Text("txtCfgLimitsPnlOTFaultVal"));
                 Assert.Equal("0050", ui.Text("txtCfgLimitsPnlOTFaultHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgLimitsPnlOTFaultHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgLimitsPnlOTFaultHex"));
 
                 // Value: floored to a whole percent of 435 V (22.98 -> 22), then shown as that percent.
                 Type(ui, "txtCfgLimitsPnlVinOVFaultVal", "100");
-                Assert.Equal(22m, Value(ui, "nudCfgLimitsPnlVinOVFault"));
+                Assert.Equal(22m, ui.Value("nudCfgLimitsPnlVinOVFault"));
                 Assert.Equal("95.7", ui.Text("txtCfgLimitsPnlVinOVFaultVal"));
                 Assert.Equal("0016", ui.Text("txtCfgLimitsPnlVinOVFaultHex"));
 
                 // A value above the full scale is held to it; leaving the box applies it too.
                 Leave(ui, "txtCfgLimitsPnlIinOCFaultVal", "9");
-                Assert.Equal(100m, Value(ui, "nudCfgLimitsPnlIinOCFault"));
+                Assert.Equal(100m, ui.Value("nudCfgLimitsPnlIinOCFault"));
                 Assert.Equal("5.625", ui.Text("txtCfgLimitsPnlIinOCFaultVal"));
 
                 // Percent: back to the device's code, the colour goes back to white.
-                SetValue(ui, "nudCfgLimitsPnlOTFault", 100);
+                ui.SetValue("nudCfgLimitsPnlOTFault", 100);
                 Assert.Equal("0064", ui.Text("txtCfgLimitsPnlOTFaultHex"));
                 Assert.Equal("125", ui.Text("txtCfgLimitsPnlOTFaultVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgLimitsPnlOTFaultHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgLimitsPnlOTFaultHex"));
             }
         }
 
@@ -297,13 +297,13 @@ namespace BraroTix.Tests
             using (Ui ui = OnDevice(supervisor, 1))
             {
                 Type(ui, "txtCfgLimitsPnlOTWarnHex", "c8");
-                Assert.Equal(80m, Value(ui, "nudCfgLimitsPnlOTWarn"));
+                Assert.Equal(80m, ui.Value("nudCfgLimitsPnlOTWarn"));
                 Assert.Equal("100", ui.Text("txtCfgLimitsPnlOTWarnVal"));
                 Assert.Equal("C8", ui.Text("txtCfgLimitsPnlOTWarnHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgLimitsPnlOTWarnHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgLimitsPnlOTWarnHex"));
 
                 Type(ui, "txtCfgConfPnlTonDelayHex", "C8");
-                Assert.Equal(20m, Value(ui, "nudCfgConfPnlTonDelayVal"));
+                Assert.Equal(20m, ui.Value("nudCfgConfPnlTonDelayVal"));
                 Assert.Equal("00C8", ui.Text("txtCfgConfPnlTonDelayHex"));
             }
         }
@@ -316,18 +316,18 @@ namespace BraroTix.Tests
             {
                 Type(ui, "txtCfgConfPnlTonDelayHex", "1e");
                 Assert.Equal("001E", ui.Text("txtCfgConfPnlTonDelayHex"));
-                Assert.Equal(30m, Value(ui, "nudCfgConfPnlTonDelayVal"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlTonDelayHex"));
-                SetValue(ui, "nudCfgConfPnlTonDelayVal", 20);
+                Assert.Equal(30m, ui.Value("nudCfgConfPnlTonDelayVal"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlTonDelayHex"));
+                ui.SetValue("nudCfgConfPnlTonDelayVal", 20);
                 Assert.Equal("0014", ui.Text("txtCfgConfPnlTonDelayHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlTonDelayHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlTonDelayHex"));
 
                 ui.Select("cmbCfgConfPnlOperationVal", 0);
                 Assert.Equal("00", ui.Text("txtCfgConfPnlOperationHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlOperationHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlOperationHex"));
                 Type(ui, "txtCfgConfPnlOperationHex", "80");
                 Assert.Equal("On", ui.Text("cmbCfgConfPnlOperationVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlOperationHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlOperationHex"));
             }
         }
 
@@ -339,20 +339,20 @@ namespace BraroTix.Tests
             {
                 ui.Select("cmbCfgConfPnlPageVal", 2);
                 Assert.Equal("02", ui.Text("txtCfgConfPnlPageHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlPageHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlPageHex"));
                 Type(ui, "txtCfgConfPnlPageHex", "01");
                 Assert.Equal("1", ui.Text("cmbCfgConfPnlPageVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlPageHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlPageHex"));
                 Type(ui, "txtCfgConfPnlPageHex", "ff");
                 Assert.Equal("FF", ui.Text("cmbCfgConfPnlPageVal"));
 
                 ui.Click("rdbCfgConfPnlBCMENPolHigh");
                 Assert.Equal("02", ui.Text("txtCfgConfPnlBCMENPolHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlBCMENPolHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlBCMENPolHex"));
                 Type(ui, "txtCfgConfPnlBCMENPolHex", "00");
                 Assert.True(Checked(ui, "rdbCfgConfPnlBCMENPolLow"));
                 Assert.False(Checked(ui, "rdbCfgConfPnlBCMENPolHigh"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlBCMENPolHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlBCMENPolHex"));
             }
         }
 
@@ -364,13 +364,13 @@ namespace BraroTix.Tests
             {
                 ui.Click("chkCfgCfgPnlVinUVFault");
                 Assert.Equal("4000", ui.Text("txtCfgConfPnlDisableFaultHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlDisableFaultHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlDisableFaultHex"));
                 ui.Click("chkCfgCfgPnlDisableVinOVFault");
                 Assert.Equal("4008", ui.Text("txtCfgConfPnlDisableFaultHex"));
                 ui.Click("chkCfgCfgPnlVinUVFault");
                 ui.Click("chkCfgCfgPnlDisableVinOVFault");
                 Assert.Equal("0000", ui.Text("txtCfgConfPnlDisableFaultHex"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlDisableFaultHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlDisableFaultHex"));
 
                 Type(ui, "txtCfgConfPnlDisableFaultHex", "28");
                 Assert.Equal("0028", ui.Text("txtCfgConfPnlDisableFaultHex"));
@@ -389,22 +389,22 @@ namespace BraroTix.Tests
                 Type(ui, "txtCfgVoutPnlVoutCmdVal", "20");
                 Assert.Equal("15", ui.Text("txtCfgVoutPnlVoutCmdVal"));
                 Assert.Equal("05DC", ui.Text("txtCfgVoutPnlVoutCmdHex"));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgVoutPnlVoutCmdHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgVoutPnlVoutCmdHex"));
                 Leave(ui, "txtCfgVoutPnlVoutCmdVal", "4");
                 Assert.Equal("10", ui.Text("txtCfgVoutPnlVoutCmdVal"));
                 Type(ui, "txtCfgVoutPnlVoutCmdHex", "04B0");
                 Assert.Equal("12", ui.Text("txtCfgVoutPnlVoutCmdVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgVoutPnlVoutCmdHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgVoutPnlVoutCmdHex"));
 
                 // MFR_CONSTANT_CURRENT: a percent of MFR_IOUT_MAX (25 A).
                 Type(ui, "txtCfgConfPnlDCMAMfrConstCurrentVal", "10");
-                Assert.Equal(40m, Value(ui, "nudCfgConfPnlDCMAMfrConstCurrent"));
+                Assert.Equal(40m, ui.Value("nudCfgConfPnlDCMAMfrConstCurrent"));
                 Assert.Equal(0x28, Tools.HexToDecimal(ui.Text("txtCfgConfPnlDCMAMfrConstCurrentHex")));
-                Assert.Equal(Color.Wheat, BackColor(ui, "txtCfgConfPnlDCMAMfrConstCurrentHex"));
+                Assert.Equal(Color.Wheat, ui.BackColor("txtCfgConfPnlDCMAMfrConstCurrentHex"));
                 Type(ui, "txtCfgConfPnlDCMAMfrConstCurrentHex", "50");
-                Assert.Equal(80m, Value(ui, "nudCfgConfPnlDCMAMfrConstCurrent"));
+                Assert.Equal(80m, ui.Value("nudCfgConfPnlDCMAMfrConstCurrent"));
                 Assert.Equal("20", ui.Text("txtCfgConfPnlDCMAMfrConstCurrentVal"));
-                Assert.Equal(Color.White, BackColor(ui, "txtCfgConfPnlDCMAMfrConstCurrentHex"));
+                Assert.Equal(Color.White, ui.BackColor("txtCfgConfPnlDCMAMfrConstCurrentHex"));
             }
         }
 
@@ -467,34 +467,10 @@ namespace BraroTix.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
-        private static void SetValue(Ui ui, string name, decimal value)
-        {
-            NumericUpDown spinner = ui.Get<NumericUpDown>(name);
-            Ui.Run(() => spinner.Value = value);
-        }
-
-        private static decimal Value(Ui ui, string name)
-        {
-            NumericUpDown spinner = ui.Get<NumericUpDown>(name);
-            return Ui.Run(() => spinner.Value);
-        }
-
         private static bool Checked(Ui ui, string name)
         {
             Control box = ui.Get<Control>(name);
             return Ui.Run(() => box is RadioButton ? ((RadioButton)box).Checked : ((CheckBox)box).Checked);
-        }
-
-        private static Color BackColor(Ui ui, string name)
-        {
-            Control box = ui.Get<Control>(name);
-            return Ui.Run(() => box.BackColor);
-        }
-
-        private static bool Shown(Ui ui, string name)
-        {
-            Control control = ui.Get<Control>(name);
-            return Ui.Run(() => control.Visible);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace BraroTix.Tests
             supervisor.SetRegister(0, "STATUS_TEMPERATURE", new byte[] { 0x80 });
             using (Ui ui = OnMonitorTab(supervisor))
             {
-                SetPollingRate(ui, 300);
+                ui.SetValue("nudMonitorPollingRatems", 300);
                 ui.Click("btnToggleMonitoring");
 
                 Assert.Equal("Stop Monitoring", ui.Text("btnToggleMonitoring"));
@@ -29,11 +29,11 @@ namespace BraroTix.Tests
                 Assert.Equal("1.2", ui.Text("lblMonitorMasterIinVal"));
 
                 // The timer's polls colour the diagram from STATUS_BYTE and follow the readings
-                Ui.WaitFor(() => BackColor(ui, "pbxDevice0Image") == Color.Red);
+                Ui.WaitFor(() => ui.BackColor("pbxDevice0Image") == Color.Red);
                 supervisor.SetRegister(1, "READ_VIN", supervisor.Register(1, "READ_VOUT"));
                 supervisor.SetRegister(0, "STATUS_TEMPERATURE", new byte[] { 0x00 });
                 Ui.WaitFor(() => ui.Text("lblMonitorU1VinVal") == "48");
-                Ui.WaitFor(() => BackColor(ui, "pbxDevice0Image") == Color.White);
+                Ui.WaitFor(() => ui.BackColor("pbxDevice0Image") == Color.White);
                 ui.Click("btnToggleMonitoring");
             }
         }
@@ -49,8 +49,8 @@ namespace BraroTix.Tests
 
                 Assert.Equal("280", ui.Text("lblMonitorU1VinVal"));
                 Assert.Equal("28", ui.Text("lblMonitorU1VoutVal"));
-                Assert.False(Visible(ui, "lblMonitorU1IinVal"));
-                Assert.False(Visible(ui, "lblMonitorU1RoutVal"));
+                Assert.False(ui.Visible("lblMonitorU1IinVal"));
+                Assert.False(ui.Visible("lblMonitorU1RoutVal"));
                 Assert.Equal("", ui.Text("lblMonitorU2VinVal"));
                 ui.Click("btnToggleMonitoring");
             }
@@ -62,7 +62,7 @@ namespace BraroTix.Tests
             Supervisor supervisor = new Supervisor(0x50, "D44C110C060", 1);
             using (Ui ui = OnMonitorTab(supervisor))
             {
-                SetPollingRate(ui, 300);
+                ui.SetValue("nudMonitorPollingRatems", 300);
                 ui.Click("btnToggleMonitoring");
                 ui.Click("btnToggleMonitoring");
                 Assert.Equal("Start Monitoring", ui.Text("btnToggleMonitoring"));
@@ -83,16 +83,16 @@ namespace BraroTix.Tests
             Supervisor supervisor = new Supervisor(0x50, "BCM4414X01", 1, 2);
             using (Ui ui = OnMonitorTab(supervisor))
             {
-                Assert.False(Visible(ui, "btnSyncEnable"));
+                Assert.False(ui.Visible("btnSyncEnable"));
                 ui.Click("btnMonitorU1Enable");
                 Assert.Equal(new byte[] { 0x00 }, supervisor.Register(1, "OPERATION"));
                 Assert.Equal("Enable Device", ui.Text("btnMonitorU1Enable"));
-                Assert.Equal(Color.White, BackColor(ui, "pbxDevice1Image"));
+                Assert.Equal(Color.White, ui.BackColor("pbxDevice1Image"));
 
                 ui.Click("btnMonitorU1Enable");
                 Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
                 Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
-                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
+                Assert.Equal(Color.Lime, ui.BackColor("pbxDevice1Image"));
             }
         }
 
@@ -108,7 +108,7 @@ namespace BraroTix.Tests
                 Assert.Equal("Enable Device", ui.Text("btnMonitorU2Enable"));
                 Assert.Equal(new byte[] { 0x80 }, supervisor.Register(1, "OPERATION"));
                 Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
-                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
+                Assert.Equal(Color.Lime, ui.BackColor("pbxDevice1Image"));
             }
         }
 
@@ -133,19 +133,19 @@ namespace BraroTix.Tests
             Supervisor second = new Supervisor(0x51, "BCM4414X01", 1);
             using (Ui ui = OnMonitorTab(first, second))
             {
-                Assert.True(Visible(ui, "btnSyncEnable"));
+                Assert.True(ui.Visible("btnSyncEnable"));
                 ui.Click("btnSyncDisable");
                 Assert.Equal(new byte[] { 1 }, second.Register(0, "PAGE"));
                 Assert.Equal(new byte[] { 0x00 }, first.Register(1, "OPERATION"));
                 Assert.Equal(new byte[] { 0x00 }, second.Register(1, "OPERATION"));
                 Assert.Equal("Enable Device", ui.Text("btnMonitorU1Enable"));
-                Assert.Equal(Color.White, BackColor(ui, "pbxDevice1Image"));
+                Assert.Equal(Color.White, ui.BackColor("pbxDevice1Image"));
 
                 ui.Click("btnSyncEnable");
                 Assert.Equal(new byte[] { 0x80 }, first.Register(1, "OPERATION"));
                 Assert.Equal(new byte[] { 0x80 }, second.Register(1, "OPERATION"));
                 Assert.Equal("Disable Device", ui.Text("btnMonitorU1Enable"));
-                Assert.Equal(Color.Lime, BackColor(ui, "pbxDevice1Image"));
+                Assert.Equal(Color.Lime, ui.BackColor("pbxDevice1Image"));
             }
         }
 
@@ -157,24 +157,6 @@ namespace BraroTix.Tests
             TabPage monitor = ui.Get<TabPage>("tabMonitor");
             Ui.Run(() => tabs.SelectedTab = monitor);
             return ui;
-        }
-
-        private static void SetPollingRate(Ui ui, int milliseconds)
-        {
-            NumericUpDown rate = ui.Get<NumericUpDown>("nudMonitorPollingRatems");
-            Ui.Run(() => rate.Value = milliseconds);
-        }
-
-        private static bool Visible(Ui ui, string name)
-        {
-            Control control = ui.Get<Control>(name);
-            return Ui.Run(() => control.Visible);
-        }
-
-        private static Color BackColor(Ui ui, string name)
-        {
-            Control control = ui.Get<Control>(name);
-            return Ui.Run(() => control.BackColor);
         }
     }
 }

@@ -13,12 +13,6 @@ namespace BraroTix.Tests
     {
         private const string BCM = "D44C110C060";
 
-        private static bool Visible(Ui ui, string name)
-        {
-            object item = ui.Get<object>(name);
-            return Ui.Run(() => item is Control ? ((Control)item).Visible : ((Microsoft.VisualBasic.PowerPacks.Shape)item).Visible);
-        }
-
         private static bool Enabled(Ui ui, string name)
         {
             ToolStripItem item = ui.Get<ToolStripItem>(name);
@@ -33,9 +27,9 @@ namespace BraroTix.Tests
                 Assert.Equal(ItemType.DCMA, ui.CmdCtrl.itemType);
                 // One module: no "All"
                 Assert.Equal(new[] { "Digital Supervisor", "DCM1" }, ui.Items("cmbFoundDevices"));
-                Assert.True(Visible(ui, "pbxDevice1Image"));
-                Assert.True(Visible(ui, "lineH1"));
-                Assert.False(Visible(ui, "pbxDevice2Image"));
+                Assert.True(ui.Visible("pbxDevice1Image"));
+                Assert.True(ui.Visible("lineH1"));
+                Assert.False(ui.Visible("pbxDevice2Image"));
 
                 // Device Info: attributes as read, words converted with the DCMA coefficients
                 Assert.Equal("DCM5614X01", ui.Text("txtDevInfoMasterModelVal"));
@@ -109,7 +103,7 @@ namespace BraroTix.Tests
                 Assert.Contains("Device at PAGE 03h is not present", log);
                 Assert.Contains("Device at PAGE 04h is not present", log);
                 Assert.Equal(new[] { "Digital Supervisor", "BCM1", "BCM2", "All" }, ui.Items("cmbFoundDevices"));
-                Assert.False(Visible(ui, "pbxDevice3Image"));
+                Assert.False(ui.Visible("pbxDevice3Image"));
                 Assert.Equal(new byte[] { 0 }, supervisor.Register(0, "PAGE"));
             }
         }
@@ -152,13 +146,13 @@ namespace BraroTix.Tests
                 Assert.Equal("SN5100", ui.Text("txtDevInfoMasterSerialVal"));
                 Assert.Equal("SN5102", ui.Text("txtDevInfoU2SerialVal"));
                 Assert.Equal(new[] { "Digital Supervisor", "BCM1", "BCM2", "All" }, ui.Items("cmbFoundDevices"));
-                Assert.False(Visible(ui, "pbxDevice3Image"));
+                Assert.False(ui.Visible("pbxDevice3Image"));
                 Assert.Equal(new byte[] { 0 }, second.Register(0, "PAGE"));
 
                 // "All" marks this supervisor's modules only
                 ui.Select("cmbFoundDevices", 3);
-                Assert.True(Visible(ui, "pbxU2Checked"));
-                Assert.False(Visible(ui, "pbxU3Checked"));
+                Assert.True(ui.Visible("pbxU2Checked"));
+                Assert.False(ui.Visible("pbxU3Checked"));
             }
         }
     }

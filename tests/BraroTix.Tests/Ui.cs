@@ -1,6 +1,7 @@
 extern alias standin;
 using System;
 using System.Collections;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -136,6 +137,31 @@ namespace BraroTix.Tests
         {
             Control control = Get<Control>(name);
             return Run(() => control.Text);
+        }
+
+        /// <summary>Whether a control, or a line or shape of the diagram, is shown.</summary>
+        public bool Visible(string name)
+        {
+            object item = Get<object>(name);
+            return Run(() => item is Control ? ((Control)item).Visible : ((Microsoft.VisualBasic.PowerPacks.Shape)item).Visible);
+        }
+
+        public Color BackColor(string name)
+        {
+            Control control = Get<Control>(name);
+            return Run(() => control.BackColor);
+        }
+
+        public decimal Value(string name)
+        {
+            NumericUpDown spinner = Get<NumericUpDown>(name);
+            return Run(() => spinner.Value);
+        }
+
+        public void SetValue(string name, decimal value)
+        {
+            NumericUpDown spinner = Get<NumericUpDown>(name);
+            Run(() => spinner.Value = value);
         }
 
         public string[] Items(string name)
