@@ -17,7 +17,7 @@ namespace BraroTix
         public const string STATUS_IOUT = "STATUS_IOUT";
         public const string STATUS_INPUT = "STATUS_INPUT";
         public const string STATUS_TEMPERATURE = "STATUS_TEMPERATURE";
-        public const string STATUS_CML = "STATUS_MFR_SPECIFIC";
+        public const string STATUS_CML = "STATUS_CML";
         public const string STATUS_BYTE = "STATUS_BYTE";
         public const string STATUS_VOUT = "STATUS_VOUT";
         public const string PMBUS_REVISION = "PMBUS_REVISION";

@@ -948,13 +948,12 @@ namespace BraroTix
                         
                         if (devicesPresent == 1)
                         {
-                            moduleDetected = true;
-
                             // A set position is confirmed by writing PAGE and reading it back.
-                            // Only confirmed pages update lastFoundDevice, the device list and the
-                            // selected index.
+                            // Only confirmed pages count as detected and update lastFoundDevice,
+                            // the device list and the selected index.
                             if (CheckModulePresent(i - 3))
                             {
+                                moduleDetected = true;
                                 lastFoundDevice = i - 3;
                                 WriteToLogs(string.Format("Device at PAGE {0:X2}h is present", lastFoundDevice));
 

@@ -129,9 +129,9 @@ namespace BraroTix
         {
             try
             {
-                // The search starts after entry 0, and the result must be above 0, so the
+                // The whole list is searched, and the result must be above 0, so the
                 // supervisor entry at position 0 is never matched as a module.
-                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "1", 1) > 0)
+                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "1") > 0)
                 {
                     this.cmbFoundDevices.SelectedItem = CmdCtrl.moduleDisplayName + "1";
                 }
@@ -149,7 +149,7 @@ namespace BraroTix
         {
             try
             {
-                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "2", 1) > 0)
+                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "2") > 0)
                 {
                     this.cmbFoundDevices.SelectedItem = CmdCtrl.moduleDisplayName + "2";
                 }
@@ -167,7 +167,7 @@ namespace BraroTix
         {
             try
             {
-                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "3", 1) > 0)
+                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "3") > 0)
                 {
                     this.cmbFoundDevices.SelectedItem = CmdCtrl.moduleDisplayName + "3";
                 }
@@ -185,7 +185,7 @@ namespace BraroTix
         {
             try
             {
-                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "4", 1) > 0)
+                if (cmbFoundDevices.FindStringExact(CmdCtrl.moduleDisplayName + "4") > 0)
                 {
                     this.cmbFoundDevices.SelectedItem = CmdCtrl.moduleDisplayName + "4";
                 }
@@ -210,8 +210,9 @@ namespace BraroTix
 
         private void mnuFileExit_Click(System.Object sender, System.EventArgs e)
         {
-            // Disposes the form before the message loops are ended.
-            this.Dispose();
+            // Closes the form (its Closed handler shuts the communications down) before the message
+            // loops are ended.
+            this.Close();
             Application.Exit();
         }
 
@@ -669,6 +670,8 @@ namespace BraroTix
                 {
                     AddtoListBoxCallback d = new AddtoListBoxCallback(AddToListBox);
                     this.Invoke(d, new object[] {listBox, TextToAdd});
+                    // The call on the UI thread has scrolled and repainted.
+                    return;
                 }
                 else
                 {
@@ -852,6 +855,7 @@ namespace BraroTix
                 else
                 {
                     CmdCtrl.DisplayException(this.Name, ex);
+                    returnResult = false;
                 }
 
                 return returnResult;

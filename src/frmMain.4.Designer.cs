@@ -241,7 +241,7 @@ namespace BraroTix
             this.label130.Name = "label130";
             this.label130.Size = new System.Drawing.Size(31, 13);
             this.label130.TabIndex = 48;
-            this.label130.Text = "20Fh";
+            this.label130.Text = "20h";
             // 
             // lblCfgVoutPnlVoutModeCmd
             // 
@@ -608,6 +608,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlIinOCFaultHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCfgLimitsPnlIinOCFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
             this.txtCfgLimitsPnlIinOCFaultHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlIinOCFaultHex_KeyPress);
+            this.txtCfgLimitsPnlIinOCFaultHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlIinOCFaultHex_Leave);
             // 
             // txtCfgLimitsPnlIinOCFaultVal
             // 

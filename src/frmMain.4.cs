@@ -1131,12 +1131,17 @@ namespace BraroTix
                     {
                         // Override the brush to use the system highlight text 
                         // color.
+                        brush.Dispose();
                         brush = SystemBrushes.HighlightText;
                     }
 
                     // Draw the text using the brush, aligning the text 
                     // within the bounds of the item.
                     e.Graphics.DrawString(cmb.Items[e.Index].ToString(), cmb.Font, brush, e.Bounds, sf);
+                    // The system brush is shared and stays.
+                    if (brush != SystemBrushes.HighlightText)
+                        brush.Dispose();
+                    sf.Dispose();
                 }
             }
         }

@@ -1073,7 +1073,7 @@ namespace BraroTix
             this.txtCfgConfPnlDCMAMfrConstCurrentHex.TabIndex = 56;
             this.txtCfgConfPnlDCMAMfrConstCurrentHex.Text = "64";
             this.txtCfgConfPnlDCMAMfrConstCurrentHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMAMfrConstCurrentHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMAMfrConstCurrentHex, "00 Disable Device \r\n 80 Enable Device");
             this.txtCfgConfPnlDCMAMfrConstCurrentHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlDCMAMfrConstCurrentHex_KeyPress);
             this.txtCfgConfPnlDCMAMfrConstCurrentHex.Leave += new System.EventHandler(this.txtCfgConfPnlDCMAMfrConstCurrentHex_Leave);
             //
@@ -1158,7 +1158,7 @@ namespace BraroTix
             this.txtCfgConfPnlDCMVinOffMaxHex.TabIndex = 56;
             this.txtCfgConfPnlDCMVinOffMaxHex.Text = "00";
             this.txtCfgConfPnlDCMVinOffMaxHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMVinOffMaxHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMVinOffMaxHex, "00 Disable Device \r\n 80 Enable Device");
 			//
 			//lblCfgConfPnlDCMVinOffMaxCode
 			//
@@ -1232,7 +1232,7 @@ namespace BraroTix
             this.txtCfgConfPnlDCMVinOffMinHex.TabIndex = 56;
             this.txtCfgConfPnlDCMVinOffMinHex.Text = "00";
             this.txtCfgConfPnlDCMVinOffMinHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMVinOffMinHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlDCMVinOffMinHex, "00 Disable Device \r\n 80 Enable Device");
 			//
 			//lblCfgConfPnlDCMVinOffMinCode
 			//
@@ -1296,7 +1296,7 @@ namespace BraroTix
             this.txtCfgConfPnlReadEnumHex.TabIndex = 56;
             this.txtCfgConfPnlReadEnumHex.Text = "00";
             this.txtCfgConfPnlReadEnumHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlReadEnumHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlReadEnumHex, "00 Disable Device \r\n 80 Enable Device");
 			//
 			//lblCfgConfPnlReadEnumCode
 			//
@@ -1350,7 +1350,7 @@ namespace BraroTix
             this.txtCfgConfPnlSetBehaviorHex.TabIndex = 56;
             this.txtCfgConfPnlSetBehaviorHex.Text = "00";
             this.txtCfgConfPnlSetBehaviorHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlSetBehaviorHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlSetBehaviorHex, "00 Disable Device \r\n 80 Enable Device");
 			//
 			//cmbCfgConfPnlSetBehaviorVal
 			//

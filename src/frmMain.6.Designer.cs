@@ -650,7 +650,7 @@ namespace BraroTix
             this.txtCfgConfPnlOperationHex.TabIndex = 56;
             this.txtCfgConfPnlOperationHex.Text = "00";
             this.txtCfgConfPnlOperationHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.toolTip1.SetToolTip(this.txtCfgConfPnlOperationHex, "00 Disable Device \\r\\n 80 Enable Device");
+            this.toolTip1.SetToolTip(this.txtCfgConfPnlOperationHex, "00 Disable Device \r\n 80 Enable Device");
             this.txtCfgConfPnlOperationHex.TextChanged += new System.EventHandler(this.txtCfgConfPnlOperationHex_TextChanged);
             this.txtCfgConfPnlOperationHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
             this.txtCfgConfPnlOperationHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlOperationHex_KeyPress);

@@ -806,6 +806,10 @@ namespace BraroTix
         {
             LimitsValueIsUpdated(txtCfgLimitsPnlVinOVWarnHex, txtCfgLimitsPnlVinOVWarnVal, nudCfgLimitsPnlVinOVWarn, "hex", 435);
         }
+        private void txtCfgLimitsPnlIinOCFaultHex_Leave(object sender, EventArgs e)
+        {
+            LimitsValueIsUpdated(txtCfgLimitsPnlIinOCFaultHex, txtCfgLimitsPnlIinOCFaultVal, nudCfgLimitsPnlIinOCFault, "hex", CalculateIin(5625));
+        }
         private void txtCfgLimitsPnlIinOCWarnHex_Leave(object sender, EventArgs e)
         {
             LimitsValueIsUpdated(txtCfgLimitsPnlIinOCWarnHex, txtCfgLimitsPnlIinOCWarnVal, nudCfgLimitsPnlIinOCWarn, "hex", CalculateIin(5625));

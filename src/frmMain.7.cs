@@ -137,6 +137,10 @@ namespace BraroTix {
                                 dataByte = new byte[1];
                                 dataByte[0] = 0x00;
                                 success = SendCommand("OPERATION", out buffer, dataByte);
+                                // The module is off now, so the OPERATION write at the end turns it on again.
+                                if (success) {
+                                    control.OPERATION = string.Format("{0:X2}", dataByte[0]);
+                                }
                             } else {
                                 MessageBox.Show(cmbFoundDevices.Text +
                                                 " needs to be disabled before writing new configuration data");
@@ -674,12 +678,14 @@ namespace BraroTix {
                     ListBox listBox = (ListBox) control;
 
                     foreach (var item in listBox.SelectedItems) {
-                        // Selected list items are joined with two spaces. Clipboard.SetText throws
-                        // when nothing is selected, because the string is then empty.
+                        // Selected list items are joined with two spaces. With nothing selected
+                        // the clipboard is left as it was: Clipboard.SetText refuses an empty string.
                         selectedText += item.ToString() + "  ";
                     }
 
-                    Clipboard.SetText(selectedText);
+                    if (selectedText != string.Empty) {
+                        Clipboard.SetText(selectedText);
+                    }
                 }
             }
         }
@@ -725,7 +731,8 @@ namespace BraroTix {
                 }
 
                 return success;
-            } catch (Exception) {
+            } catch (Exception ex) {
+                CmdCtrl.DisplayException(this.Name, ex);
                 return false;
             }
         }
@@ -769,6 +776,9 @@ namespace BraroTix {
                     Tools.dec2hex(Convert.ToInt32(CmdCtrl.ConvertFromDirectFormat(val, "VOUT_COMMAND"))).PadLeft(4, '0');
                 UpdateLimitsHexBackColor(txtCfgVoutPnlVoutCmdHex, CmdCtrl.Modules[CmdCtrl.intSelectedDeviceIdx].VOUT_COMMAND);
             } catch (Exception) {
+                // The voltage is not taken: the box shows again the one that the hex holds.
+                txtCfgVoutPnlVoutCmdVal.Text =
+                    Convert.ToString(CmdCtrl.ConvertToDirectFormat(Tools.HexToDecimal(txtCfgVoutPnlVoutCmdHex.Text), "VOUT_COMMAND"));
             }
         }
 

@@ -24,25 +24,21 @@ namespace BraroTix
 
         private void pbxStatusMfrClearFltCntr1Reload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusMfrClearFltCntr1Reload, "Click to refresh status");
         }
 
         private void pbxStatusMfrClearFltCntr2Reload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusMfrClearFltCntr2Reload, "Click to refresh status");
         }
 
         private void pbxStatusStatusTempReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusTempReload, "Click to refresh status");
         }
 
         private void pbxStatusStatusCMLReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusCMLReload, "Click to refresh status");
         }
 
@@ -57,31 +53,26 @@ namespace BraroTix
 
         private void pbxStatusStatusVoutReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusVoutReload, "Click to refresh status");
         }
 
         private void pbxStatusStatusIoutReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusIoutReload, "Click to refresh status");
         }
 
         private void pbxStatusStatusInputReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusInputReload, "Click to refresh status");
         }
 
         private void pbxStatusStatusMfrSpecReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusMfrSpecReload, "Click to refresh status");
         }
 
         private void pbxStatusStatusWordReload_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = new ToolTip();
             toolTip1.SetToolTip(this.pbxStatusStatusWordReload, "Click to refresh status");
         }
 

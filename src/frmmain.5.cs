@@ -356,10 +356,12 @@ namespace BraroTix
             switch (whatschanged)
             {
                 case "hex":
-                    // int.Parse throws on empty or non-hex text. A code above the spinner's
-                    // Maximum is ignored, so the spinner keeps its old value while the hex text
-                    // stays as typed.
-                    int IntHexVal = int.Parse(hex.Text, System.Globalization.NumberStyles.HexNumber);
+                    // Empty or non-hex text is put back from the spinner, as "percent" shows it. A
+                    // code above the spinner's Maximum is ignored, so the spinner keeps its old
+                    // value while the hex text stays as typed.
+                    int IntHexVal;
+                    if (!int.TryParse(hex.Text, System.Globalization.NumberStyles.HexNumber, null, out IntHexVal))
+                        goto case "percent";
                     // only update if the hex is within the maximum
                     if (percent.Maximum >= IntHexVal)
                     {
@@ -376,7 +378,10 @@ namespace BraroTix
                     //coerce the value within min and max
                     double minFaultOVLimit = 0;
                     double maxFaultOVLimit = limit;
-                    voltValue = Tools.CoerceValue(Convert.ToDouble(val.Text), minFaultOVLimit, maxFaultOVLimit);
+                    // Text that is no number is put back from the spinner, as "percent" shows it.
+                    if (!double.TryParse(val.Text, out voltValue))
+                        goto case "percent";
+                    voltValue = Tools.CoerceValue(voltValue, minFaultOVLimit, maxFaultOVLimit);
                     val.Text = Convert.ToString(voltValue);
 
                     // The percent is floored. With limit 435 and value 100: 100/435*100 = 22.98,
@@ -799,7 +804,7 @@ namespace BraroTix
             pnlCfgConfPnlClrFlts.Top = pnlCfgConfPnlPage.Top + pnlCfgConfPnlPage.Height - 1;
 
             pnlCfgConfPnlCapabl.Enabled = pnlCfgConfPnlCapabl.Visible = true;
-            pnlCfgConfPnlCapabl.Top = pnlCfgConfPnlClrFlts.Top + pnlCfgConfPnlPage.Height - 1;
+            pnlCfgConfPnlCapabl.Top = pnlCfgConfPnlClrFlts.Top + pnlCfgConfPnlClrFlts.Height - 1;
 
             // This stays empty unless the module is a DCMA, so the dictionary-driven panel setup
             // below runs only for that type.

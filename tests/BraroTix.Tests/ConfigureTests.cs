@@ -277,6 +277,12 @@ namespace BraroTix.Tests
                 Assert.Equal("95.7", ui.Text("txtCfgLimitsPnlVinOVFaultVal"));
                 Assert.Equal("0016", ui.Text("txtCfgLimitsPnlVinOVFaultHex"));
 
+                // Empty or non-numeric text: both boxes show the spinner's code again.
+                Type(ui, "txtCfgLimitsPnlOTFaultHex", "");
+                Assert.Equal("0050", ui.Text("txtCfgLimitsPnlOTFaultHex"));
+                Leave(ui, "txtCfgLimitsPnlVinOVFaultVal", "abc");
+                Assert.Equal("95.7", ui.Text("txtCfgLimitsPnlVinOVFaultVal"));
+
                 // A value above the full scale is held to it; leaving the box applies it too.
                 Leave(ui, "txtCfgLimitsPnlIinOCFaultVal", "9");
                 Assert.Equal(100m, ui.Value("nudCfgLimitsPnlIinOCFault"));

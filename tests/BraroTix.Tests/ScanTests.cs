@@ -106,6 +106,16 @@ namespace BraroTix.Tests
                 Assert.False(ui.Visible("pbxDevice3Image"));
                 Assert.Equal(new byte[] { 0 }, supervisor.Register(0, "PAGE"));
             }
+
+            // A claimed page with no module behind it is not counted as one
+            Supervisor alone = new Supervisor(0x50, BCM);
+            using (Ui ui = new Ui(alone))
+            {
+                alone.SetRegister(0, "STATUS_MFR_SPECIFIC", new byte[] { 0x10 });
+                ui.Click("scanForDevicesDebugToolStripMenuItem");
+                Assert.Contains("Device at PAGE 01h is not present", ui.Log);
+                Assert.False(ui.Visible("pbxDevice1Image"));
+            }
         }
 
         [Fact]
