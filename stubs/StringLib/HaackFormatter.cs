@@ -1,5 +1,5 @@
 // A stand-in for the outside string helper library (StringLib.HaackFormatter), written from its
-// caller in frmMain.7.cs. Named placeholders such as {Name} are filled from the public
+// caller in frmMain.ConfigurationWrite.cs. Named placeholders such as {Name} are filled from the public
 // properties of the source object; the work is handed on to SmartFormat.
 using SmartFormat;
 
