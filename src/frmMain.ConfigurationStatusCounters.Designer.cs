@@ -7,7 +7,7 @@ namespace BraroTix
 {
     public partial class frmMain : Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeConfigurationAndStatusCounters()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             this.cmbCfgConfPnlSetBehaviorVal.Items.AddRange(new object[] {

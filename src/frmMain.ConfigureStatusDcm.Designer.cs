@@ -5,7 +5,7 @@ namespace BraroTix
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart4()
+		private void InitializeConfigureStatusAndDcmRows()
 		{
 			this.comboBox19.Location = new System.Drawing.Point(192, 5);
 			this.comboBox19.Name = "comboBox19";

@@ -15,7 +15,7 @@ namespace BraroTix
 	public partial class frmMain : Form
 	{
 
-        private void InitializeComponentPart3()
+        private void InitializeConfigureVoutAndLimits()
         {
             this.lblCfgVoutPnlVoutScaleMonitorCmd.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.lblCfgVoutPnlVoutScaleMonitorCmd.Location = new System.Drawing.Point(1, 1);

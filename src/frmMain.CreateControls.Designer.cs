@@ -876,17 +876,17 @@ namespace BraroTix {
             txtDevInfoU1ModelLabel = new System.Windows.Forms.TextBox();
             txtDevInfoU1ModelVal = new System.Windows.Forms.TextBox();
 
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
-            InitializeComponentPart7();
-            InitializeComponentPart8();
-            InitializeComponentPart9();
-            InitializeComponentPart10();
-            InitializeComponentPart11();
-            InitializeComponentPart12();
+            InitializeMenusLogAndDiagram();
+            InitializeConfigureVoutAndLimits();
+            InitializeConfigureStatusAndDcmRows();
+            InitializeConfigurationAndStatusCounters();
+            InitializeStatusLegendInputMfrSpec();
+            InitializeStatusCmlVoutTemp();
+            InitializeStatusWordIoutAndMonitor();
+            InitializeMonitorReadings();
+            InitializeMonitorPollingAndDeviceInfo();
+            InitializeDeviceInfoAndStatusInfo();
+            InitializeStatusInfoAndForm();
         }
     }
 }

@@ -11,7 +11,7 @@ namespace BraroTix
         /// <summary>
         /// Lays out identity panels and status rows: labels at x=5, values at x=109.
         /// </summary>
-        private void InitializeComponentPart11()
+        private void InitializeDeviceInfoAndStatusInfo()
         {
             this.textBox302.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.textBox302.Location = new System.Drawing.Point(5, 23);

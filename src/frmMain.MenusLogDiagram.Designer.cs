@@ -4,7 +4,7 @@ namespace BraroTix
 
     public partial class frmMain : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeMenusLogAndDiagram()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             lblDevInfoU1Header = new System.Windows.Forms.Label();

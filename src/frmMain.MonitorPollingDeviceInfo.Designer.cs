@@ -2,7 +2,7 @@ namespace BraroTix
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart10()
+		private void InitializeMonitorPollingAndDeviceInfo()
 		{
 			this.shapeContainer3.TabStop = false;
 			this.ovalPollingRate.BackColor = System.Drawing.Color.FromArgb(0, 192, 0);

@@ -11,7 +11,7 @@ namespace BraroTix
 		/// <summary>
 		/// Four 131-pixel panels sit 130 pixels apart, so neighbouring borders overlap.
 		/// </summary>
-		private void InitializeComponentPart9()
+		private void InitializeMonitorReadings()
 		{
 			this.pnlMonitorU3Readings.Controls.Add(this.lblMonitorU3IoutVal);
 			this.pnlMonitorU3Readings.Controls.Add(this.label316);

@@ -4,7 +4,7 @@ namespace BraroTix
 {
 public partial class frmMain : System.Windows.Forms.Form
 {
-		private void InitializeComponentPart7()
+		private void InitializeStatusCmlVoutTemp()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.pbxStatusStatusCMLReload.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(218)))), ((int)(((byte)(235)))), ((int)(((byte)(242)))));

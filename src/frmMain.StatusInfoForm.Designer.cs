@@ -3,7 +3,7 @@ namespace BraroTix
 	public partial class frmMain : System.Windows.Forms.Form
 	{
 		[System.Diagnostics.DebuggerNonUserCode()]
-		private void InitializeComponentPart12()
+		private void InitializeStatusInfoAndForm()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			// 

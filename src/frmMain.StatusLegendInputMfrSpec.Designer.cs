@@ -7,7 +7,7 @@ namespace BraroTix
 	{
 		// Status tab: rest of the MFR_CLEAR_FLT_CNTR_1 table, legend, buttons, title,
 		// STATUS_INPUT and STATUS_MFR_SPECIFIC panels and the STATUS_CML panel.
-		private void InitializeComponentPart6()
+		private void InitializeStatusLegendInputMfrSpec()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.pnlStatusMfrClearFltCntr1Table.Controls.Add(this.chkStatusMfrClearFltCntr1Bit3);

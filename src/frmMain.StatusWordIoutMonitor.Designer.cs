@@ -7,7 +7,7 @@ namespace BraroTix
 {
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		private void InitializeComponentPart8()
+		private void InitializeStatusWordIoutAndMonitor()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
 			this.txtStatusWordBit4.Location = new System.Drawing.Point(7, 228);
