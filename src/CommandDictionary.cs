@@ -497,10 +497,10 @@ namespace BraroTix
         /// An unknown code yields an empty string instead of throwing, so callers must handle "" as
         /// well as the listed messages.
         /// </summary>
-        public static string GetPMBusError(int word)
+        public static string GetPMBusError(int errorCode)
         {
             string result;
-            if (_errorPMBus.TryGetValue(word, out result))
+            if (_errorPMBus.TryGetValue(errorCode, out result))
             {
                 return result;
             }

@@ -72,7 +72,7 @@ namespace BraroTix
             this.txtCfgConfPnlPageHex.Text = "00";
             this.txtCfgConfPnlPageHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCfgConfPnlPageHex.TextChanged += new System.EventHandler(this.txtCfgConfPnlPageHex_TextChanged);
-            this.txtCfgConfPnlPageHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlPageHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgConfPnlPageHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlPageHex_KeyPress);
             // 
             // cmbCfgConfPnlPageVal
@@ -255,7 +255,7 @@ namespace BraroTix
             this.txtCfgConfPnlDisableFaultHex.TabIndex = 56;
             this.txtCfgConfPnlDisableFaultHex.Text = "0000";
             this.txtCfgConfPnlDisableFaultHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgConfPnlDisableFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlDisableFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgConfPnlDisableFaultHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlDisableFaultHex_KeyPress);
             // 
             // lblCfgConfPnlDisableFaultCode
@@ -325,7 +325,7 @@ namespace BraroTix
             this.txtCfgConfPnlBCMENPolHex.Text = "00";
             this.txtCfgConfPnlBCMENPolHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtCfgConfPnlBCMENPolHex.TextChanged += new System.EventHandler(this.txtCfgConfPnlBCMENPolHex_TextChanged);
-            this.txtCfgConfPnlBCMENPolHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlBCMENPolHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgConfPnlBCMENPolHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlBCMENPolHex_KeyPress);
             this.txtCfgConfPnlBCMENPolHex.Leave += new System.EventHandler(this.txtCfgConfPnlBCMENPolHex_Leave);
             // 
@@ -402,7 +402,7 @@ namespace BraroTix
             this.txtCfgConfPnlTonDelayHex.TabIndex = 56;
             this.txtCfgConfPnlTonDelayHex.Text = "0000";
             this.txtCfgConfPnlTonDelayHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgConfPnlTonDelayHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlTonDelayHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgConfPnlTonDelayHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlTonDelayHex_KeyPress);
             this.txtCfgConfPnlTonDelayHex.Leave += new System.EventHandler(this.txtCfgConfPnlTonDelayHex_Leave);
             // 
@@ -596,7 +596,7 @@ namespace BraroTix
             this.txtCfgConfPnlOOCfgHex.TabIndex = 57;
             this.txtCfgConfPnlOOCfgHex.Text = "00";
             this.txtCfgConfPnlOOCfgHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgConfPnlOOCfgHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlOOCfgHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             // 
             // lblCfgConfPnlOOCfgCode
             // 
@@ -652,7 +652,7 @@ namespace BraroTix
             this.txtCfgConfPnlOperationHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.toolTip1.SetToolTip(this.txtCfgConfPnlOperationHex, "00 Disable Device \r\n 80 Enable Device");
             this.txtCfgConfPnlOperationHex.TextChanged += new System.EventHandler(this.txtCfgConfPnlOperationHex_TextChanged);
-            this.txtCfgConfPnlOperationHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgConfPnlOperationHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgConfPnlOperationHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgConfPnlOperationHex_KeyPress);
             this.txtCfgConfPnlOperationHex.Leave += new System.EventHandler(this.txtCfgConfPnlOperationHex_Leave);
             // 

@@ -84,7 +84,7 @@ namespace BraroTix {
 
         /// <summary>
         /// Writes a changed setting only when its panel hex text differs from the cached value in
-        /// control, so an unchanged field causes no bus traffic. Page 0 only sets the page and
+        /// cachedConfig, so an unchanged field causes no bus traffic. Page 0 only sets the page and
         /// optionally clears faults, and page 255 compares against CmdCtrl.AllDevices instead of
         /// one module.
         /// </summary>
@@ -97,7 +97,7 @@ namespace BraroTix {
             byte[] buffer = null;
             byte[] dataByte = null;
             bool deviceAlreadyDisabled = false;
-            ModuleConfiguration control;
+            ModuleConfiguration cachedConfig;
             intDevicePage = Tools.HexToDecimal(txtCfgConfPnlPageHex.Text);
 
             // The selected page is set before anything else so that the OPERATION and limit
@@ -115,9 +115,9 @@ namespace BraroTix {
                 }
             } else {
                 if (intPage < 255) {
-                    control = CmdCtrl.Modules[intPage];
+                    cachedConfig = CmdCtrl.Modules[intPage];
                 } else {
-                    control = CmdCtrl.AllDevices;
+                    cachedConfig = CmdCtrl.AllDevices;
                 }
 
                 // The module counts as on when either the cached OPERATION hex is "80" or the last
@@ -139,7 +139,7 @@ namespace BraroTix {
                                 success = SendCommand("OPERATION", out buffer, dataByte);
                                 // The module is off now, so the OPERATION write at the end turns it on again.
                                 if (success) {
-                                    control.OPERATION = string.Format("{0:X2}", dataByte[0]);
+                                    cachedConfig.OPERATION = string.Format("{0:X2}", dataByte[0]);
                                 }
                             } else {
                                 MessageBox.Show(cmbFoundDevices.Text +
@@ -159,7 +159,7 @@ namespace BraroTix {
 
                 // The page is rewritten when the panel page differs from the cached one, so the
                 // writes below go to the page typed by the user.
-                if (control.PAGE != txtCfgConfPnlPageHex.Text) {
+                if (cachedConfig.PAGE != txtCfgConfPnlPageHex.Text) {
                     SetPage(intDevicePage);
                 }
 
@@ -169,7 +169,7 @@ namespace BraroTix {
 
                 //TON_DELAY
 
-                if ((control.TON_DELAY != txtCfgConfPnlTonDelayHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
+                if ((cachedConfig.TON_DELAY != txtCfgConfPnlTonDelayHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgConfPnlTonDelayHex.Text);
                     // Panel hex is most significant byte first, so it is reversed to low byte
                     // first for the bus. For example "0102" becomes { 0x02, 0x01 }.
@@ -180,14 +180,14 @@ namespace BraroTix {
                 }
 
                 //BCM_EN_POLARITY EN_ACTIVE_POLARITY
-                if ((control.BCM_EN_POLARITY != txtCfgConfPnlBCMENPolHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
+                if ((cachedConfig.BCM_EN_POLARITY != txtCfgConfPnlBCMENPolHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgConfPnlBCMENPolHex.Text);
                     success = SendCommand("BCM_EN_POLARITY", out buffer, dataByte);
                     System.Threading.Thread.Sleep(200);
                 }
 
                 //OT_FAULT LIMIT:
-                if ((control.OT_FAULT_LIMIT != txtCfgLimitsPnlOTFaultHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
+                if ((cachedConfig.OT_FAULT_LIMIT != txtCfgLimitsPnlOTFaultHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
                     // Padding to four digits makes every limit a two-byte word. For example "7D"
                     // becomes "007D", split into { 0x00, 0x7D } and reversed to { 0x7D, 0x00 }.
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlOTFaultHex.Text.PadLeft(4, '0'));
@@ -197,7 +197,7 @@ namespace BraroTix {
                 }
 
                 //OT_WARN_LIMIT:
-                if ((control.OT_WARN_LIMIT != txtCfgLimitsPnlOTWarnHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
+                if ((cachedConfig.OT_WARN_LIMIT != txtCfgLimitsPnlOTWarnHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlOTWarnHex.Text.PadLeft(4, '0'));
                     Array.Reverse(dataByte);
                     success = SendCommand("OT_WARN_LIMIT", out buffer, dataByte);
@@ -205,7 +205,7 @@ namespace BraroTix {
                 }
 
                 //VIN_OV_FAULT_LIMIT:
-                if ((control.VIN_OV_FAULT_LIMIT != txtCfgLimitsPnlVinOVFaultHex.Text) &&
+                if ((cachedConfig.VIN_OV_FAULT_LIMIT != txtCfgLimitsPnlVinOVFaultHex.Text) &&
                     CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlVinOVFaultHex.Text.PadLeft(4, '0'));
                     Array.Reverse(dataByte);
@@ -214,7 +214,7 @@ namespace BraroTix {
                 }
 
                 //VIN_OV_WARN_LIMIT:
-                if ((control.VIN_OV_WARN_LIMIT != txtCfgLimitsPnlVinOVWarnHex.Text) &&
+                if ((cachedConfig.VIN_OV_WARN_LIMIT != txtCfgLimitsPnlVinOVWarnHex.Text) &&
                     CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlVinOVWarnHex.Text.PadLeft(4, '0'));
                     Array.Reverse(dataByte);
@@ -223,7 +223,7 @@ namespace BraroTix {
                 }
 
                 //IIN_OC_FAULT_LIMIT:
-                if ((control.IIN_OC_FAULT_LIMIT != txtCfgLimitsPnlIinOCFaultHex.Text) &&
+                if ((cachedConfig.IIN_OC_FAULT_LIMIT != txtCfgLimitsPnlIinOCFaultHex.Text) &&
                     CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlIinOCFaultHex.Text.PadLeft(4, '0'));
                     Array.Reverse(dataByte);
@@ -232,7 +232,7 @@ namespace BraroTix {
                 }
 
                 //IIN_OC_WARN_LIMIT:
-                if ((control.IIN_OC_WARN_LIMIT != txtCfgLimitsPnlIinOCWarnHex.Text) &&
+                if ((cachedConfig.IIN_OC_WARN_LIMIT != txtCfgLimitsPnlIinOCWarnHex.Text) &&
                     CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgLimitsPnlIinOCWarnHex.Text.PadLeft(4, '0'));
                     Array.Reverse(dataByte);
@@ -241,7 +241,7 @@ namespace BraroTix {
                 }
 
                 //DISABLE_FAULT
-                if ((control.DISABLE_FAULT != txtCfgConfPnlDisableFaultHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
+                if ((cachedConfig.DISABLE_FAULT != txtCfgConfPnlDisableFaultHex.Text) && CmdCtrl.itemType != ItemType.DCMA) {
                     dataByte = Tools.SplitToBytes(txtCfgConfPnlDisableFaultHex.Text);
                     Array.Reverse(dataByte);
                     success = SendCommand("DISABLE_FAULT", out buffer, dataByte);
@@ -249,7 +249,7 @@ namespace BraroTix {
                 }
 
                 //VOUT_COMMAND
-                if (control.VOUT_COMMAND != txtCfgVoutPnlVoutCmdHex.Text) {
+                if (cachedConfig.VOUT_COMMAND != txtCfgVoutPnlVoutCmdHex.Text) {
                     dataByte = Tools.SplitToBytes(txtCfgVoutPnlVoutCmdHex.Text);
                     Array.Reverse(dataByte);
                     success = SendCommand("VOUT_COMMAND", out buffer, dataByte);
@@ -257,7 +257,7 @@ namespace BraroTix {
                 }
 
                 //MFR_CONSTANT_CURRENT
-                if (Tools.HexToDecimal(control.MFR_CONSTANT_CURRENT) !=
+                if (Tools.HexToDecimal(cachedConfig.MFR_CONSTANT_CURRENT) !=
                     Tools.HexToDecimal(txtCfgConfPnlDCMAMfrConstCurrentHex.Text)) {
                     dataByte =
                         Tools.SplitToBytes(Tools.ConvertPadHex(txtCfgConfPnlDCMAMfrConstCurrentHex.Text, 4));
@@ -267,7 +267,7 @@ namespace BraroTix {
                 }
 
                 //OPERATION
-                if ((control.OPERATION != txtCfgConfPnlOperationHex.Text) && deviceAlreadyDisabled == false) {
+                if ((cachedConfig.OPERATION != txtCfgConfPnlOperationHex.Text) && deviceAlreadyDisabled == false) {
                     dataByte = Tools.SplitToBytes(txtCfgConfPnlOperationHex.Text);
                     success = SendCommand("OPERATION", out buffer, dataByte);
                 }
@@ -488,33 +488,33 @@ namespace BraroTix {
                 if ((val >= nudCfgConfPnlTonDelayVal.Minimum) && (val <= nudCfgConfPnlTonDelayVal.Maximum)) {
                     nudCfgConfPnlTonDelayVal.Value = Convert.ToDecimal(val);
                 }
-                CheckCfgTONDELAYEHex();
+                CheckCfgTON_DELAYHex();
             }
         }
 
-        private void CheckCfgTONDELAYEHex() {
+        private void CheckCfgTON_DELAYHex() {
             if (!hostDetected) {
                 return;
             }
 
-            bool match = false;
-            string deviceVal = txtCfgConfPnlTonDelayHex.Text;
+            bool isModified = false;
+            string hex = txtCfgConfPnlTonDelayHex.Text;
             int index = CmdCtrl.intSelectedDeviceIdx;
 
             // An index of 255 means all devices, and their shared cached values are used.
             if (index == 255) {
-                if (CmdCtrl.AllDevices.TON_DELAY != deviceVal) {
-                    // match is true when the text differs from the device value, and the box is
-                    // then shown in the modified color.
-                    match = true;
+                if (CmdCtrl.AllDevices.TON_DELAY != hex) {
+                    // isModified is true when the text differs from the device value, and the box
+                    // is then shown in the modified color.
+                    isModified = true;
                 }
             } else {
-                if (CmdCtrl.Modules[CmdCtrl.intSelectedDeviceIdx].TON_DELAY != deviceVal) {
-                    match = true;
+                if (CmdCtrl.Modules[CmdCtrl.intSelectedDeviceIdx].TON_DELAY != hex) {
+                    isModified = true;
                 }
             }
 
-            if (match) {
+            if (isModified) {
                 txtCfgConfPnlTonDelayHex.BackColor = MOD_COLOR;
             } else {
                 txtCfgConfPnlTonDelayHex.BackColor = WHITE;
@@ -536,7 +536,7 @@ namespace BraroTix {
         private void txtCfgConfPnlBCMENPolHex_TextChanged(object sender, EventArgs e) {
         }
 
-        private void UpdateBCMENPOlarity() {
+        private void UpdateBCMENPolarity() {
             txtCfgConfPnlBCMENPolHex.Text = txtCfgConfPnlBCMENPolHex.Text.ToUpper();
 
             int decimal_value = Tools.HexToDecimal(txtCfgConfPnlBCMENPolHex.Text);
@@ -554,12 +554,12 @@ namespace BraroTix {
 
         private void txtCfgConfPnlBCMENPolHex_KeyPress(object sender, KeyPressEventArgs e) {
             if (e.KeyChar == Convert.ToChar(Keys.Return)) {
-                UpdateBCMENPOlarity();
+                UpdateBCMENPolarity();
             }
         }
 
         private void txtCfgConfPnlBCMENPolHex_Leave(object sender, EventArgs e) {
-            UpdateBCMENPOlarity();
+            UpdateBCMENPolarity();
         }
 
         private void txtCfgConfPnlDisableFaultHex_KeyPress(object sender, KeyPressEventArgs e) {
@@ -611,7 +611,7 @@ namespace BraroTix {
             UpdatePollingRate();
         }
 
-        private void lblMonitorMasterHeader_Paint(object sender, PaintEventArgs e) {
+        private void lblMonitorU0Header_Paint(object sender, PaintEventArgs e) {
             // The border rectangle is taken from lblMonitorU0Header whichever label raised the
             // event.
             ControlPaint.DrawBorder(e.Graphics, lblMonitorU0Header.DisplayRectangle, Color.White, ButtonBorderStyle.Solid);
@@ -636,13 +636,13 @@ namespace BraroTix {
         private void ShowCommandHintEvent(object sender, EventArgs e, string command) {
             // The hint title shows the command code as two hex digits followed by h. For example
             // code 0x21 is shown as "21h".
-            string hexAddress = string.Format("{0:X2}", CommandDictionary.GetCommand(command));
+            string hexCode = string.Format("{0:X2}", CommandDictionary.GetCommand(command));
             // NewLine is replaced with the RTF line break so that hint text can run across lines
             // inside the RTF body.
             var fmt = new {NewLine = @" \line", Name = CmdCtrl.moduleDisplayName, Value = "EN"};
-            string myHaackFormatting = StringLib.HaackFormatter.HaackFormat(HintDictionary.GetHint(command, CmdCtrl.itemType), fmt);
-            string rtf = @"{\rtf1\ansi " + @"\b " + command + " (" + hexAddress + "h)" + @"\b0 " + @"\line " +
-                         myHaackFormatting + "}";
+            string hintText = StringLib.HaackFormatter.HaackFormat(HintDictionary.GetHint(command, CmdCtrl.itemType), fmt);
+            string rtf = @"{\rtf1\ansi " + @"\b " + command + " (" + hexCode + "h)" + @"\b0 " + @"\line " +
+                         hintText + "}";
             rtbHint.Rtf = rtf;
             tabLogInfo.SelectTab(tabHint);
         }

@@ -307,7 +307,7 @@ namespace BraroTix
             this.cmbHostAddresses.Name = "cmbHostAddresses";
             this.cmbHostAddresses.Size = new System.Drawing.Size(50, 21);
             this.cmbHostAddresses.TabIndex = 63;
-            this.cmbHostAddresses.SelectedIndexChanged += new System.EventHandler(this.cmbMasterAddresses_SelectedIndexChanged);
+            this.cmbHostAddresses.SelectedIndexChanged += new System.EventHandler(this.cmbHostAddresses_SelectedIndexChanged);
             // 
             // gbxConfigureButtons
             // 
@@ -493,7 +493,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlIinOCWarnHex.TabIndex = 56;
             this.txtCfgLimitsPnlIinOCWarnHex.Text = "64";
             this.txtCfgLimitsPnlIinOCWarnHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlIinOCWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlIinOCWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlIinOCWarnHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlIinOCWarnHex_KeyPress);
             this.txtCfgLimitsPnlIinOCWarnHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlIinOCWarnHex_Leave);
             // 
@@ -606,7 +606,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlIinOCFaultHex.TabIndex = 55;
             this.txtCfgLimitsPnlIinOCFaultHex.Text = "64";
             this.txtCfgLimitsPnlIinOCFaultHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlIinOCFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlIinOCFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlIinOCFaultHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlIinOCFaultHex_KeyPress);
             this.txtCfgLimitsPnlIinOCFaultHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlIinOCFaultHex_Leave);
             // 
@@ -730,7 +730,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlVinOVWarnHex.TabIndex = 56;
             this.txtCfgLimitsPnlVinOVWarnHex.Text = "64";
             this.txtCfgLimitsPnlVinOVWarnHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlVinOVWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlVinOVWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlVinOVWarnHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlVinOVWarnHex_KeyPress);
             this.txtCfgLimitsPnlVinOVWarnHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlVinOVWarnHex_Leave);
             // 
@@ -821,7 +821,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlVinOVFaultHex.TabIndex = 57;
             this.txtCfgLimitsPnlVinOVFaultHex.Text = "64";
             this.txtCfgLimitsPnlVinOVFaultHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlVinOVFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlVinOVFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlVinOVFaultHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlVinOVFaultHex_KeyPress);
             this.txtCfgLimitsPnlVinOVFaultHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlVinOVFaultHex_Leave);
             // 
@@ -934,7 +934,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlOTWarnHex.TabIndex = 56;
             this.txtCfgLimitsPnlOTWarnHex.Text = "64";
             this.txtCfgLimitsPnlOTWarnHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlOTWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlOTWarnHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlOTWarnHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlOTWarnHex_KeyPress);
             this.txtCfgLimitsPnlOTWarnHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlOTWarnHex_Leave);
             // 
@@ -1045,7 +1045,7 @@ namespace BraroTix
             this.txtCfgLimitsPnlOTFaultHex.TabIndex = 56;
             this.txtCfgLimitsPnlOTFaultHex.Text = "64";
             this.txtCfgLimitsPnlOTFaultHex.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtCfgLimitsPnlOTFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SupressNonHexKey);
+            this.txtCfgLimitsPnlOTFaultHex.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SuppressNonHexKey);
             this.txtCfgLimitsPnlOTFaultHex.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtCfgLimitsPnlOTFaultHex_KeyPress);
             this.txtCfgLimitsPnlOTFaultHex.Leave += new System.EventHandler(this.txtCfgLimitsPnlOTFaultHex_Leave);
             // 

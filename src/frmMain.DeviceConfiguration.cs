@@ -100,7 +100,7 @@ namespace BraroTix
                 // settings.
                 DictCommands = CommandDictionary._DCMAModuleConfigTabCommands;
 
-                if (bCommand_NotSupported == false)
+                if (saveConfigurationNotSupported == false)
                 {
                     btnCfgSaveConfig.Visible = true;
                     btnCfgSaveConfig.Enabled = true;
@@ -216,7 +216,7 @@ namespace BraroTix
         /// <summary>
         /// Index 0 is the host and shows the host panel. Any other index shows the module panels.
         /// </summary>
-        private void DisableFormControlsOnDevice(int index)
+        private void ShowPanelsForDevice(int index)
         {
             if (index == 0)
             {
@@ -240,7 +240,7 @@ namespace BraroTix
             // Changing the value rewrites the hex box, padded to four characters, then compares it
             // with the cached setting.
             this.txtCfgConfPnlTonDelayHex.Text = FormatDecToString(Decimal.ToInt32(this.nudCfgConfPnlTonDelayVal.Value)).PadLeft(4, '0');
-            CheckCfgTONDELAYEHex();
+            CheckCfgTON_DELAYHex();
             return;
         }
 
@@ -248,7 +248,7 @@ namespace BraroTix
         {
             // High polarity writes "02" and low polarity writes "00".
             this.txtCfgConfPnlBCMENPolHex.Text = string.Format("{0:X2}", 2).PadLeft(2, '0');
-            CheckCfgBCMENPolEHex();
+            CheckCfgBCM_EN_POLARITYHex();
             return;
         }
 
@@ -256,13 +256,13 @@ namespace BraroTix
         /// Marks the polarity box with MOD_COLOR when it differs from the cached setting, and white
         /// when it matches. Nothing is compared while no host is detected.
         /// </summary>
-        private void CheckCfgBCMENPolEHex()
+        private void CheckCfgBCM_EN_POLARITYHex()
         {
             if (hostDetected == false)
             {
                 return;
             }
-            bool _onModule = false;
+            bool isModified = false;
             string strVal = this.txtCfgConfPnlBCMENPolHex.Text;
             // Index 255 means all devices, so the comparison uses the AllDevices cache instead of
             // a single module.
@@ -270,17 +270,17 @@ namespace BraroTix
             {
                 if (CmdCtrl.AllDevices.BCM_EN_POLARITY != strVal)
                 {
-                    _onModule = true;
+                    isModified = true;
                 }
             }
             else
             {
                 if (CmdCtrl.Modules[CmdCtrl.intSelectedDeviceIdx].BCM_EN_POLARITY != strVal)
                 {
-                    _onModule = true;
+                    isModified = true;
                 }
             }
-            if (_onModule == true)
+            if (isModified == true)
             {
                 this.txtCfgConfPnlBCMENPolHex.BackColor = MOD_COLOR;
             }
@@ -293,7 +293,7 @@ namespace BraroTix
         private void rdbCfgConfPnlBCMENPolLow_CheckedChanged(object sender, EventArgs e)
         {
             this.txtCfgConfPnlBCMENPolHex.Text = string.Format("{0:X2}", 0).PadLeft(2, '0');
-            CheckCfgBCMENPolEHex();
+            CheckCfgBCM_EN_POLARITYHex();
             return;
         }
 
@@ -302,60 +302,60 @@ namespace BraroTix
         /// checked boxes add bits. For example, all three checked gives 0x4000 + 0x20 + 0x8 =
         /// 0x4028.
         /// </summary>
-        private int UpdateDisableFaultHex()
+        private int BuildDisableFaultWord()
         {
-            int _temp = 0;
+            int faultWord = 0;
             // The current hex is padded to 16 binary digits and reversed so that index n is bit n,
             // counted from the least significant bit.
             string binaryValue = Tools.HexToBinary(this.txtCfgConfPnlDisableFaultHex.Text).PadLeft(16, '0');
-            char[] _arr = new char[6];
-            _arr = binaryValue.ToCharArray();
-            Array.Reverse(_arr);
+            char[] bits = new char[6];
+            bits = binaryValue.ToCharArray();
+            Array.Reverse(bits);
 
             int binVal = 0;
 
             //VIN_UV_FAULT
             if (this.chkCfgCfgPnlVinUVFault.Checked == true)
             {
-                _temp = _temp + 0x4000;
+                faultWord = faultWord + 0x4000;
             }
             else
             {
-                binVal = _arr[3];
+                binVal = bits[3];
                 if (binVal == 1)
                 {
-                    _temp = _temp - 0x4000;
+                    faultWord = faultWord - 0x4000;
                 }
             }
 
             //IOUT_OC_FAULT
             if (this.chkCfgCfgPnlDisableIoutOCFault.Checked == true)
             {
-                _temp = _temp + 0x20; //0b0000000000100000
+                faultWord = faultWord + 0x20; //0b0000000000100000
             }
             else
             {
-                binVal = _arr[5];
+                binVal = bits[5];
                 if (binVal == 1)
                 {
-                    _temp = _temp - 0x20;     //0b0000000000100000
+                    faultWord = faultWord - 0x20;     //0b0000000000100000
                 }
             }
 
             //VIN_OV_FAULT
             if (this.chkCfgCfgPnlDisableVinOVFault.Checked == true)
             {
-                _temp = _temp + 0x8;  //0b0000000000001000
+                faultWord = faultWord + 0x8;  //0b0000000000001000
             }
             else
             {
-                binVal = _arr[14];
+                binVal = bits[14];
                 if (binVal == 1)
                 {
-                    _temp = _temp - 0x8;     //0b0000000000001000
+                    faultWord = faultWord - 0x8;     //0b0000000000001000
                 }
             }
-            return _temp;
+            return faultWord;
         }
 
 
@@ -365,7 +365,7 @@ namespace BraroTix
             {
                 // All three checkbox handlers rebuild the word the same way and show it as four
                 // hex digits.
-                int val = UpdateDisableFaultHex();
+                int val = BuildDisableFaultWord();
                 txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
                 CheckCfgDISABLE_FAULTHex();
             }
@@ -384,23 +384,23 @@ namespace BraroTix
             {
                 return;
             }
-            bool _onModule = false;
+            bool isModified = false;
             string strVal = this.txtCfgConfPnlDisableFaultHex.Text;
             if (CmdCtrl.intSelectedDeviceIdx == 255)
             {
                 if (CmdCtrl.AllDevices.DISABLE_FAULT != strVal)
                 {
-                    _onModule = true;
+                    isModified = true;
                 }
             }
             else
             {
                 if (CmdCtrl.Modules[CmdCtrl.intSelectedDeviceIdx].DISABLE_FAULT != strVal)
                 {
-                    _onModule = true;
+                    isModified = true;
                 }
             }
-            if (_onModule == true)
+            if (isModified == true)
             {
                 this.txtCfgConfPnlDisableFaultHex.BackColor = MOD_COLOR;
             }
@@ -414,7 +414,7 @@ namespace BraroTix
         {
             try
             {
-                int val = UpdateDisableFaultHex();
+                int val = BuildDisableFaultWord();
                 txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
                 CheckCfgDISABLE_FAULTHex();
             }
@@ -428,7 +428,7 @@ namespace BraroTix
         {
             try
             {
-                int val = UpdateDisableFaultHex();
+                int val = BuildDisableFaultWord();
                 txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
                 CheckCfgDISABLE_FAULTHex();
             }
@@ -713,17 +713,17 @@ namespace BraroTix
             if (CmdCtrl.itemType == ItemType.BCM)
             {
                 txtCfgConfPnlTonDelayHex.Text = Tools.ConvertPadHex(Module_Cfg.TON_DELAY, 4);
-                int tonDalay = Tools.HexToDecimal(txtCfgConfPnlTonDelayHex.Text);    // new value to compare with changes
+                int tonDelay = Tools.HexToDecimal(txtCfgConfPnlTonDelayHex.Text);    // new value to compare with changes
                 // The value is applied only when it is inside the control's range, because a
                 // NumericUpDown throws on values outside it. The hex text is kept either way.
-                if (tonDalay >= nudCfgConfPnlTonDelayVal.Minimum && tonDalay <= nudCfgConfPnlTonDelayVal.Maximum)
+                if (tonDelay >= nudCfgConfPnlTonDelayVal.Minimum && tonDelay <= nudCfgConfPnlTonDelayVal.Maximum)
                 {
-                    nudCfgConfPnlTonDelayVal.Value = Convert.ToDecimal(tonDalay);
+                    nudCfgConfPnlTonDelayVal.Value = Convert.ToDecimal(tonDelay);
                 }
                 txtCfgConfPnlTonDelayHex.BackColor = WHITE;
 
                 txtCfgConfPnlBCMENPolHex.Text = Tools.ConvertPadHex(Module_Cfg.BCM_EN_POLARITY, 2);
-                this.UpdateBCMENPOlarity();
+                this.UpdateBCMENPolarity();
                 txtCfgConfPnlBCMENPolHex.BackColor = WHITE;
 
                 txtCfgLimitsPnlOTFaultHex.Text = Tools.ConvertPadHex(Module_Cfg.OT_FAULT_LIMIT, 4);

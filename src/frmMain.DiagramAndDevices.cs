@@ -67,7 +67,7 @@ namespace BraroTix
 
         private void SelectDeviceInDiagram(int index)
         {
-            string currentPanelName = string.Empty;
+            string deviceNumberText = string.Empty;
             string upperName;
             int devNum = 0;
 
@@ -81,15 +81,15 @@ namespace BraroTix
                     if (upperName.Contains("CHECKED"))
                     {
                         // Remove all non-applicable and common strings
-                        currentPanelName = upperName.Replace("CHECKED", "");
-                        currentPanelName = currentPanelName.Substring(currentPanelName.Length - 2);
-                        currentPanelName = Regex.Replace(currentPanelName, "[^0-9.]", "");
+                        deviceNumberText = upperName.Replace("CHECKED", "");
+                        deviceNumberText = deviceNumberText.Substring(deviceNumberText.Length - 2);
+                        deviceNumberText = Regex.Replace(deviceNumberText, "[^0-9.]", "");
 
                         // If nothing numeric is left, devNum keeps the value from the previous
                         // control rather than being reset.
-                        if (currentPanelName != String.Empty)
+                        if (deviceNumberText != String.Empty)
                         {
-                            devNum = Convert.ToInt32(currentPanelName);
+                            devNum = Convert.ToInt32(deviceNumberText);
                         }
 
                         // Index 255 stands for "All". It shows every checkmark that is not the
@@ -668,7 +668,7 @@ namespace BraroTix
                 // must only be added on the thread that owns the list box.
                 if (listBox.InvokeRequired)
                 {
-                    AddtoListBoxCallback d = new AddtoListBoxCallback(AddToListBox);
+                    AddToListBoxCallback d = new AddToListBoxCallback(AddToListBox);
                     this.Invoke(d, new object[] {listBox, TextToAdd});
                     // The call on the UI thread has scrolled and repainted.
                     return;
@@ -702,9 +702,9 @@ namespace BraroTix
 
             // Each line becomes its own list entry. Empty pieces between newlines are kept as
             // blank entries.
-            foreach (string o in text.Split(stringSeparators, StringSplitOptions.None))
+            foreach (string line in text.Split(stringSeparators, StringSplitOptions.None))
             {
-                AddToListBox(lstDataComm, o);
+                AddToListBox(lstDataComm, line);
             }
         }
 
@@ -815,7 +815,7 @@ namespace BraroTix
                     }
 
                     // Disable all data viewing when Device 0 is selected.
-                    DisableFormControlsOnDevice(0);
+                    ShowPanelsForDevice(0);
 
                     returnResult = true;
                 }
@@ -972,7 +972,7 @@ namespace BraroTix
 
             CustomStruct.MasterConfiguration host = new CustomStruct.MasterConfiguration();
             CustomStruct.ModuleConfiguration module = null;
-            string panelName = "";
+            string textBoxName = "";
 
             switch (index)
             {
@@ -1022,9 +1022,9 @@ namespace BraroTix
                     if (c is TextBox)
                     {
 						
-                        panelName = c.Name;
+                        textBoxName = c.Name;
 						
-                        if (panelName.Contains("DateVal"))
+                        if (textBoxName.Contains("DateVal"))
                         {
                             if (index == 0)
                             {
@@ -1035,7 +1035,7 @@ namespace BraroTix
                                 c.Text = module.MFR_DATE;
                             }
                         }
-                        else if (panelName.Contains("LocVal"))
+                        else if (textBoxName.Contains("LocVal"))
                         {
                             if (index == 0)
                             {
@@ -1046,7 +1046,7 @@ namespace BraroTix
                                 c.Text = module.MFR_LOCATION;
                             }
                         }
-                        else if (panelName.Contains("ModelVal"))
+                        else if (textBoxName.Contains("ModelVal"))
                         {
                             if (index == 0)
                             {
@@ -1057,7 +1057,7 @@ namespace BraroTix
                                 c.Text = module.MFR_MODEL;
                             }
                         }
-                        else if (panelName.Contains("MfrRevVal"))
+                        else if (textBoxName.Contains("MfrRevVal"))
                         {
                             if (index == 0)
                             {
@@ -1068,7 +1068,7 @@ namespace BraroTix
                                 c.Text = module.MFR_REVISION;
                             }
                         }
-                        else if (panelName.Contains("SerialVal"))
+                        else if (textBoxName.Contains("SerialVal"))
                         {
                             if (index == 0)
                             {
@@ -1079,7 +1079,7 @@ namespace BraroTix
                                 c.Text = module.MFR_SERIAL;
                             }
                         }
-                        else if (panelName.Contains("PMBusRevVal"))
+                        else if (textBoxName.Contains("PMBusRevVal"))
                         {
                             if (index == 0)
                             {
@@ -1090,7 +1090,7 @@ namespace BraroTix
                                 c.Text = "";
                             }
                         }
-                        else if (panelName.Contains("MfrVinMinVal"))
+                        else if (textBoxName.Contains("MfrVinMinVal"))
                         {
                             if (index == 0)
                             {
@@ -1101,7 +1101,7 @@ namespace BraroTix
                                 c.Text = module.MFR_VIN_MIN;
                             }
                         }
-                        else if (panelName.Contains("MfrVinMaxVal"))
+                        else if (textBoxName.Contains("MfrVinMaxVal"))
                         {
                             if (index == 0)
                             {
@@ -1112,7 +1112,7 @@ namespace BraroTix
                                 c.Text = module.MFR_VIN_MAX;
                             }
                         }
-                        else if (panelName.Contains("MfrIinMaxVal"))
+                        else if (textBoxName.Contains("MfrIinMaxVal"))
                         {
                             if (index == 0)
                             {
@@ -1123,7 +1123,7 @@ namespace BraroTix
                                 c.Text = module.MFR_IIN_MAX;
                             }
                         }
-                        else if (panelName.Contains("MfrIoutMaxVal"))
+                        else if (textBoxName.Contains("MfrIoutMaxVal"))
                         {
                             if (index == 0)
                             {
@@ -1134,7 +1134,7 @@ namespace BraroTix
                                 c.Text = module.MFR_IOUT_MAX;
                             }
                         }
-                        else if (panelName.Contains("MfrPoutMaxVal"))
+                        else if (textBoxName.Contains("MfrPoutMaxVal"))
                         {
                             if (index == 0)
                             {
@@ -1145,7 +1145,7 @@ namespace BraroTix
                                 c.Text = module.MFR_POUT_MAX;
                             }
                         }
-                        else if (panelName.Contains("MfrVoutMaxVal"))
+                        else if (textBoxName.Contains("MfrVoutMaxVal"))
                         {
                             if (index == 0)
                             {
@@ -1156,7 +1156,7 @@ namespace BraroTix
                                 c.Text = module.MFR_VOUT_MAX;
                             }
                         }
-                        else if (panelName.Contains("MfrVoutMinVal"))
+                        else if (textBoxName.Contains("MfrVoutMinVal"))
                         {
                             if (index == 0)
                             {
@@ -1167,7 +1167,7 @@ namespace BraroTix
                                 c.Text = module.MFR_VOUT_MIN;
                             }
                         }
-                        else if (panelName.Contains("KFactorVal"))
+                        else if (textBoxName.Contains("KFactorVal"))
                         {
                             if (index == 0)
                             {

@@ -8,7 +8,7 @@ namespace BraroTix
     public partial class frmMain : Form
     {
         #region Methods
-        private void ttipCfgCfgPnl02Tip_Popup(object sender, PopupEventArgs e)
+        private void toolTip1_Popup(object sender, PopupEventArgs e)
         {
 
         }
@@ -31,7 +31,7 @@ namespace BraroTix
         /// <returns></returns>
         private double CalculateLimitValueFromPercent(int value, double limit)
         {
-            // Inverse of CalculatePercentofValue. For example, 80 with limit 125 gives 100. The
+            // Inverse of CalculatePercentOfValue. For example, 80 with limit 125 gives 100. The
             // cast to double stops integer division from turning 80/100 into 0.
             double limitValue = (double) value / 100 * limit;
             return limitValue;
@@ -43,7 +43,7 @@ namespace BraroTix
         /// <param name="value">Value to get the percent</param>
         /// <param name="limit">Limit to divide the value by</param>
         /// <returns></returns>
-        private int CalculatePercentofValue(double value, double limit)
+        private int CalculatePercentOfValue(double value, double limit)
         {
             // The result is floored, not rounded, so 99.9% comes out as 99. A limit of 0 gives an
             // infinite or NaN result before the cast.
@@ -340,12 +340,12 @@ namespace BraroTix
         /// <param name="hex">specifies what control's hex field is to be updated</param>
         /// <param name="val">specifies what control's value field is to be updated</param>
         /// <param name="percent">specifies what control's percentage field is to be updated</param>
-        /// <param name="whatschanged">tells the function to update either the hex, value or percentage.</param>
+        /// <param name="whatChanged">tells the function to update either the hex, value or percentage.</param>
         /// <param name="limit">
         /// specifies the limit threshold that is passed in to 
         /// calculate the value and percentage of the limit when hex is updated.
         /// </param>
-        private void LimitsValueIsUpdated(TextBox hex, TextBox val, NumericUpDown percent, string whatschanged, double limit)
+        private void LimitsValueIsUpdated(TextBox hex, TextBox val, NumericUpDown percent, string whatChanged, double limit)
         {
             // Converts between the three linked fields of one limit. The NumericUpDown holds the
             // raw register code, the value box holds the engineering value, which is the code as a
@@ -353,7 +353,7 @@ namespace BraroTix
             double voltValue = 0;
 
             #region Updating the values from whichever was changed by use
-            switch (whatschanged)
+            switch (whatChanged)
             {
                 case "hex":
                     // Empty or non-hex text is put back from the spinner, as "percent" shows it. A
@@ -387,7 +387,7 @@ namespace BraroTix
                     // The percent is floored. With limit 435 and value 100: 100/435*100 = 22.98,
                     // which gives 22. The ValueChanged re-entry then rewrites the value box as 22%
                     // of 435 = 95.7.
-                    percent.Value = CalculatePercentofValue(voltValue, limit); // convert the value into its percentage of the limit
+                    percent.Value = CalculatePercentOfValue(voltValue, limit); // convert the value into its percentage of the limit
 
                     hex.Text = Tools.ConvertPadHex(FormatDecToString((int)percent.Value), 4);
 
@@ -499,7 +499,7 @@ namespace BraroTix
         /// </summary>
         /// <param name="sender">Tells you what control is sending the event.</param>
         /// <param name="e">Event argument that is sent.</param>
-        private void SupressNonHexKey(object sender, KeyEventArgs e)
+        private void SuppressNonHexKey(object sender, KeyEventArgs e)
         {
             //Supress non-hex letter keys
             if (((int)e.KeyCode > 70) && ((int)e.KeyCode <= (int)90) && (!e.Control) && (!e.Alt))
@@ -513,7 +513,7 @@ namespace BraroTix
         /// </summary>
         /// <param name="sender">Tells you what control is sending the event.</param>
         /// <param name="e">Event argument that is sent.</param>
-        private void SupressNonNumericKey(object sender, KeyPressEventArgs e)
+        private void SuppressNonNumericKey(object sender, KeyPressEventArgs e)
         {
         }
         #endregion
@@ -645,7 +645,7 @@ namespace BraroTix
 
                 SelectDeviceInDiagram(CmdCtrl.intSelectedDeviceIdx);
 
-                DisableFormControlsOnDevice(CmdCtrl.intSelectedDeviceIdx);
+                ShowPanelsForDevice(CmdCtrl.intSelectedDeviceIdx);
 
                 #region STATUS Tab
 

@@ -803,7 +803,7 @@ namespace BraroTix
 			this.lblMonitorU0Header.TabIndex = 53;
 			this.lblMonitorU0Header.Text = "Digital Supervisor";
 			this.lblMonitorU0Header.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.lblMonitorU0Header.Paint += new System.Windows.Forms.PaintEventHandler(this.lblMonitorMasterHeader_Paint);
+			this.lblMonitorU0Header.Paint += new System.Windows.Forms.PaintEventHandler(this.lblMonitorU0Header_Paint);
 			//lblMonitorMasterIinVal
 			this.lblMonitorMasterIinVal.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.0f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, Convert.ToByte(0));
 			this.lblMonitorMasterIinVal.Location = new System.Drawing.Point(51, 85);

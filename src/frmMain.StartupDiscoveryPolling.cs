@@ -13,7 +13,7 @@ namespace BraroTix
 
     public partial class frmMain : Form
     {        
-        public bool bCommand_NotSupported = true;
+        public bool saveConfigurationNotSupported = true;
 
         //Colors        
         Color MOD_COLOR = Color.Wheat;
@@ -809,7 +809,7 @@ namespace BraroTix
                         {
                             CmdCtrl.UpdateDeviceAttributes(0);
                             UpdateDeviceInfoPanel(0);
-                            DisableFormControlsOnDevice(CmdCtrl.intSelectedDeviceIdx);
+                            ShowPanelsForDevice(CmdCtrl.intSelectedDeviceIdx);
                             pnlStatusVout.Visible = true;
                             UpdateDeviceTypeDescr();
                         }
@@ -839,7 +839,7 @@ namespace BraroTix
                     {
                         CmdCtrl.UpdateDeviceAttributes(0);
                         UpdateDeviceInfoPanel(0);
-                        DisableFormControlsOnDevice(CmdCtrl.intSelectedDeviceIdx);
+                        ShowPanelsForDevice(CmdCtrl.intSelectedDeviceIdx);
                         pnlStatusVout.Visible = true;
                         UpdateDeviceTypeDescr();
                     } 
@@ -921,7 +921,7 @@ namespace BraroTix
                     // later scans.
                     if (SaveDeviceConfiguration(0, false))
                     {
-                        bCommand_NotSupported = false;
+                        saveConfigurationNotSupported = false;
                     }
                     else
                     {

@@ -746,7 +746,7 @@ namespace BraroTix
 			// toolTip1
 			// 
 			this.toolTip1.IsBalloon = true;
-			this.toolTip1.Popup += new System.Windows.Forms.PopupEventHandler(this.ttipCfgCfgPnl02Tip_Popup);
+			this.toolTip1.Popup += new System.Windows.Forms.PopupEventHandler(this.toolTip1_Popup);
 			// 
 			// frmMain
 			// 

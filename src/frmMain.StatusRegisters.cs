@@ -47,15 +47,13 @@ namespace BraroTix
                     // panels for U10-U19.
                     if (panel.Name.Contains("U" + strIndex))
                     {
-                        Control ctrl2;
-                        foreach (Control ctrl2_loopVariable in panel.Controls)
+                        foreach (Control child in panel.Controls)
                         {
-                            ctrl2 = ctrl2_loopVariable;
-                            if (ctrl2 is Label)
+                            if (child is Label)
                             {
-                                if (ctrl2.Name.Contains(strIndex + "Header"))
+                                if (child.Name.Contains(strIndex + "Header"))
                                 {
-                                    ctrl2.Text = CmdCtrl.moduleDisplayName + strIndex;
+                                    child.Text = CmdCtrl.moduleDisplayName + strIndex;
                                 }
                             }
                         }
@@ -308,7 +306,7 @@ namespace BraroTix
             return System.Convert.ToByte(cmbHostAddresses.SelectedItem.ToString(), 16);
         }
 
-        private void cmbMasterAddresses_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void cmbHostAddresses_SelectedIndexChanged(object sender, System.EventArgs e)
         {
             // The combo items are hex text, e.g. "5A", parsed with base 16. SelectedItem must be
             // non-null, or this throws.
@@ -685,7 +683,7 @@ namespace BraroTix
                     byteStatusBits = buffer[5];
                 }
 
-                int temp = 0;
+                int offBit = 0;
                 for (int bitPos = 0; bitPos < 8; bitPos++)
                 {
 
@@ -705,9 +703,9 @@ namespace BraroTix
                 }
 
                 // Only a set OFF bit paints the device white: a clear one would undo the fault colour
-                temp = Tools.GetBits(byteStatusBits, 6, 1);
-                if (temp == 1)
-                    UpdateDeviceBackColor(temp, true);
+                offBit = Tools.GetBits(byteStatusBits, 6, 1);
+                if (offBit == 1)
+                    UpdateDeviceBackColor(offBit, true);
             }
             catch (Exception ex)
             {
@@ -980,9 +978,9 @@ namespace BraroTix
 
         }
 
-        private void ToggleOtherRegisterColorInStatusWord(Panel panelName, TextBox txtBox, int bitPos)
+        private void ToggleOtherRegisterColorInStatusWord(Panel panel, TextBox txtBox, int bitPos)
         {
-            if (panelName.Name.Contains("Word"))
+            if (panel.Name.Contains("Word"))
             {
                 if((bitPos >0 && bitPos<6) || (bitPos>12 && bitPos<16))
                 {
@@ -993,14 +991,14 @@ namespace BraroTix
             }
         }
 
-        private void UpdateStatusBitText(int bitPos, string textName, int bitValue, Panel panelName)
+        private void UpdateStatusBitText(int bitPos, string textName, int bitValue, Panel panel)
         {
             try
             {
                 // Only 0 and 1 are valid bit values. Anything else leaves the box unchanged.
                 if (bitValue < 2)     //Make sure value is not unexpected
                 {
-                    foreach (Control ctrl in panelName.Controls)
+                    foreach (Control ctrl in panel.Controls)
                     {
                         if (ctrl is TextBox)
                         {
@@ -1034,14 +1032,14 @@ namespace BraroTix
                                             // In the status word panel, bits 1-5 and 13-15
                                             // summarise other registers. When set, they get their
                                             // own colour on top of the fault or OK colour.
-                                            ToggleOtherRegisterColorInStatusWord(panelName, txtBox, bitPos);
+                                            ToggleOtherRegisterColorInStatusWord(panel, txtBox, bitPos);
                                         }
                                         else
                                         {
                                             txtBox.BackColor = STATUS_OK_COLOR;
                                             txtBox.Font = new Font(txtBox.Font, FontStyle.Bold);
                                             txtBox.ForeColor = Color.Black;
-                                            ToggleOtherRegisterColorInStatusWord(panelName, txtBox, bitPos);
+                                            ToggleOtherRegisterColorInStatusWord(panel, txtBox, bitPos);
                                         }
 
                                         // Set bits whose text contains "PRESENT" hide their
@@ -1049,11 +1047,11 @@ namespace BraroTix
                                         // hides it.
                                         if (txtBox.Text.ToUpper().Contains("PRESENT"))
                                         {
-                                            ToggleStatusCheckBox(System.Convert.ToString(bitPos), panelName, false, txtBox.BackColor);
+                                            ToggleStatusCheckBox(System.Convert.ToString(bitPos), panel, false, txtBox.BackColor);
                                         }
                                         else
                                         {
-                                            ToggleStatusCheckBox(System.Convert.ToString(bitPos), panelName, true, txtBox.BackColor);
+                                            ToggleStatusCheckBox(System.Convert.ToString(bitPos), panel, true, txtBox.BackColor);
                                         }
                                     }
                                     else
@@ -1061,7 +1059,7 @@ namespace BraroTix
                                         txtBox.BackColor = GRAY_COLOR;
                                         txtBox.Font = new Font(txtBox.Font, FontStyle.Bold);
                                         txtBox.ForeColor = Color.Black;
-                                        ToggleStatusCheckBox(System.Convert.ToString(bitPos), panelName, false, txtBox.BackColor);
+                                        ToggleStatusCheckBox(System.Convert.ToString(bitPos), panel, false, txtBox.BackColor);
                                     }
                                 }
                                 else
@@ -1161,17 +1159,17 @@ namespace BraroTix
                 btnToggleMonitoring.Text = btnToggleMonitoring.Text.Replace("Start", "Stop");
                 MonitorDevice(true);
                 // The polling rate can't be edited while monitoring runs.
-                DisablePollinRateManualEntry(true);
+                DisablePollingRateManualEntry(true);
             }
             else
             {
                 btnToggleMonitoring.Text = btnToggleMonitoring.Text.Replace("Stop", "Start");
                 MonitorDevice(false);
-                DisablePollinRateManualEntry(false);
+                DisablePollingRateManualEntry(false);
             }
         }
 
-        private void DisablePollinRateManualEntry(bool disabled)
+        private void DisablePollingRateManualEntry(bool disabled)
         {
             nudMonitorPollingRatems.ReadOnly = disabled;
             nudMonitorPollingRatems.BackColor = System.Drawing.Color.White;

@@ -1030,7 +1030,7 @@ namespace BraroTix {
 
 
 		private void nudPollingRatems_ValueChanged(object sender, EventArgs e) {
-			findVectors();
+			UpdatePollingRateShape();
 		}
 
 		private void lblConfigurePollingRate_Paint(object sender, PaintEventArgs e) {
@@ -1038,11 +1038,11 @@ namespace BraroTix {
 		}
 
 		private void lblPollingRateTitle_Paint(object sender, PaintEventArgs e) {
-			findVectors();
+			UpdatePollingRateShape();
 		}
 
 		private void ovalPollingRate_Paint(object sender, PaintEventArgs e) {
-			findVectors();
+			UpdatePollingRateShape();
 		}
 
 		/// <summary>
@@ -1050,13 +1050,13 @@ namespace BraroTix {
 		/// paint handlers as well as from value changes, so it must stay cheap and free of side
 		/// effects other than that size.
 		/// </summary>
-		private void findVectors() {
-			float vectA = encircle(0);
-			float vectB = encircle(1);
-			ancle(vectA, vectB);
+		private void UpdatePollingRateShape() {
+			float vectA = LogScaledPollingRate(0);
+			float vectB = LogScaledPollingRate(1);
+			ResizeShapeFromPolar(vectA, vectB);
 		}
 
-		private void ancle(float a, float b) {
+		private void ResizeShapeFromPolar(float a, float b) {
 			float x = 0;
 			float y = 0;
 
@@ -1074,7 +1074,7 @@ namespace BraroTix {
 
 		}
 
-		private float encircle(float x) {
+		private float LogScaledPollingRate(float x) {
 			// x is used as 0 or 1. For x = 0 this is log10(1 + 0/1) = 0. For x = 1 it is log10(1 +
 			// rate/500000); for example, rate 500000 gives log10(2) ≈ 0.301.
 			return (float)Log10(1 + (double)((nudMonitorPollingRatems.Value * (decimal)x)) / (Math.Pow(500000, (double)x)));
@@ -1117,8 +1117,8 @@ namespace BraroTix {
 				if (os.Platform == PlatformID.Win32NT && os.Version != null) {
 					// Builds "major.minor". Only "10.0" gets a specific message; every other NT
 					// version falls to the default trace.
-					string versonNumber = ((int)os.Version.Major) + "." + ((int)os.Version.Minor);
-					switch (versonNumber) {
+					string versionNumber = ((int)os.Version.Major) + "." + ((int)os.Version.Minor);
+					switch (versionNumber) {
 						case "10.0":
 							Trace.Write("Sorry, Windows 10 is not currently supported\npress<Cancel> to exit GUI");
 							break;
