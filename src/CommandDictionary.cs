@@ -205,7 +205,7 @@ namespace BraroTix
             else
             {
                 // 0xFF is not a code in any merged map, so callers can treat it as "not found".
-                return Convert.ToByte(0xFF);
+                return 0xFF;
             }
         }
 

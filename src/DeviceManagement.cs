@@ -22,7 +22,7 @@ namespace BraroTix
     }
 
     /// <summary>
-    /// Kept for the form's MyDebugging field; nothing uses it.
+    /// The type of the form's MyDebugging field; it has no members.
     /// </summary>
     class Debugging
     {

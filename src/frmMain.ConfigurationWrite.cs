@@ -40,8 +40,7 @@ namespace BraroTix {
             if ((txtCfgConfPnlPageHex.Text == "FF") || (txtCfgConfPnlPageHex.Text == "All")) {
                 cmbCfgConfPnlPageVal.Text = txtCfgConfPnlPageHex.Text;
             } else {
-                int decimal_value = Tools.HexToDecimal(txtCfgConfPnlPageHex.Text);
-                cmbCfgConfPnlPageVal.Text = decimal_value.ToString();
+                cmbCfgConfPnlPageVal.Text = Tools.HexToDecimal(txtCfgConfPnlPageHex.Text).ToString();
             }
         }
 
@@ -57,11 +56,10 @@ namespace BraroTix {
             if (hostDetected) {
                 WriteConfiguration();
 
-                bool success = CmdCtrl.ReadDeviceConfiguration(CmdCtrl.intSelectedDeviceIdx);
                 byte[] data = null;
                 const int delay = 350;
 
-                if (success) {
+                if (CmdCtrl.ReadDeviceConfiguration(CmdCtrl.intSelectedDeviceIdx)) {
                     UpdateDeviceConfiguration(CmdCtrl.intSelectedDeviceIdx);
                     System.Threading.Thread.Sleep(delay);
                     ReadStatusWord(out data);
@@ -122,15 +120,15 @@ namespace BraroTix {
 
                 // The module counts as on when either the cached OPERATION hex is "80" or the last
                 // operation status byte read for that page is 0x80.
-                if ((CmdCtrl.Modules[intPage].OPERATION == string.Format("{0:X2}", Convert.ToByte(0x80))) ||
-                    CmdCtrl.byteDeviceOperationStatus[intPage] == Convert.ToByte(0x80)) {
+                if ((CmdCtrl.Modules[intPage].OPERATION == string.Format("{0:X2}", 0x80)) ||
+                    CmdCtrl.byteDeviceOperationStatus[intPage] == 0x80) {
                     // For Evnetia modules, a module that is on is switched off before its settings
                     // are written. If the panel still asks for "80", the module is disabled only
                     // when auto-disable is checked; otherwise the write is abandoned with a
                     // message.
                     if (CmdCtrl.itemType == ItemType.Evnetia) {
                         //We need to disable the module
-                        if (string.Format("{0:X2}", Convert.ToByte(0x80)) == txtCfgConfPnlOperationHex.Text) {
+                        if (string.Format("{0:X2}", 0x80) == txtCfgConfPnlOperationHex.Text) {
                             if (chkConfAutoDisable.Checked) {
                                 WriteToLogs("Disabling device " + cmbFoundDevices.Text +
                                             " before writing new configuration data");
@@ -146,7 +144,7 @@ namespace BraroTix {
                                                 " needs to be disabled before writing new configuration data");
                                 return;
                             }
-                        } else if (string.Format("{0:X2}", Convert.ToByte(0x80)) != txtCfgConfPnlOperationHex.Text) {
+                        } else if (string.Format("{0:X2}", 0x80) != txtCfgConfPnlOperationHex.Text) {
                             dataByte = Tools.SplitToBytes(txtCfgConfPnlOperationHex.Text);
                             success = SendCommand("OPERATION", out buffer, dataByte);
 
@@ -373,8 +371,7 @@ namespace BraroTix {
                                     // example bits 0 and 3 checked in an 8-bit table give
                                     // "00001001", which is 09.
                                     Array.Reverse(bitArray);
-                                    string hexByte = Tools.BinaryToHex(string.Join("", bitArray));
-                                    dataByte = Tools.SplitToBytes(hexByte);
+                                    dataByte = Tools.SplitToBytes(Tools.BinaryToHex(string.Join("", bitArray)));
                                     // STATUS_WORD goes low byte first.
                                     Array.Reverse(dataByte);
 
@@ -435,12 +432,10 @@ namespace BraroTix {
         private void UpdateConfPnlOperationValue() {
             txtCfgConfPnlOperationHex.Text = txtCfgConfPnlOperationHex.Text.ToUpper();
 
-            int operation = Tools.HexToDecimal(txtCfgConfPnlOperationHex.Text);
-
             // Only "80" and "00" move the combo box; any other hex leaves its selection as it was.
-            if (txtCfgConfPnlOperationHex.Text == string.Format("{0:X2}", Convert.ToByte(0x80))) {
+            if (txtCfgConfPnlOperationHex.Text == string.Format("{0:X2}", 0x80)) {
                 cmbCfgConfPnlOperationVal.SelectedIndex = 1;
-            } else if (txtCfgConfPnlOperationHex.Text == string.Format("{0:X2}", Convert.ToByte(0x00))) {
+            } else if (txtCfgConfPnlOperationHex.Text == string.Format("{0:X2}", 0x00)) {
                 cmbCfgConfPnlOperationVal.SelectedIndex = 0;
             }
         }
@@ -499,10 +494,9 @@ namespace BraroTix {
 
             bool isModified = false;
             string hex = txtCfgConfPnlTonDelayHex.Text;
-            int index = CmdCtrl.intSelectedDeviceIdx;
 
             // An index of 255 means all devices, and their shared cached values are used.
-            if (index == 255) {
+            if (CmdCtrl.intSelectedDeviceIdx == 255) {
                 if (CmdCtrl.AllDevices.TON_DELAY != hex) {
                     // isModified is true when the text differs from the device value, and the box
                     // is then shown in the modified color.
@@ -539,8 +533,6 @@ namespace BraroTix {
         private void UpdateBCMENPolarity() {
             txtCfgConfPnlBCMENPolHex.Text = txtCfgConfPnlBCMENPolHex.Text.ToUpper();
 
-            int decimal_value = Tools.HexToDecimal(txtCfgConfPnlBCMENPolHex.Text);
-
             // "02" selects active-high and "00" selects active-low; any other text leaves the
             // radio buttons unchanged.
             if (txtCfgConfPnlBCMENPolHex.Text == 2.ToString().PadLeft(2, '0')) {
@@ -573,24 +565,15 @@ namespace BraroTix {
             // Padding to four digits always gives two bytes, so values[1] exists. values[0] is the
             // high byte of the typed text.
             txtCfgConfPnlDisableFaultHex.Text = txtCfgConfPnlDisableFaultHex.Text.PadLeft(4, '0');
-            string hex = txtCfgConfPnlDisableFaultHex.Text;
-            byte[] values = Tools.SplitToBytes(hex);
-
-            int decimalValue;
-
-            int bit3 = 0;
-            int bit5 = 0;
+            byte[] values = Tools.SplitToBytes(txtCfgConfPnlDisableFaultHex.Text);
 
             // Bit 6 of the high byte drives the VIN UV box, and bits 3 and 5 of the low byte drive
             // the VIN OV and IOUT OC boxes.
-            decimalValue = Tools.GetBits(values[0], 6, 1);
-            chkCfgCfgPnlVinUVFault.Checked = Convert.ToBoolean(decimalValue);
+            chkCfgCfgPnlVinUVFault.Checked = Convert.ToBoolean(Tools.GetBits(values[0], 6, 1));
 
-            bit3 = Tools.GetBits(values[1], 3, 1);
-            chkCfgCfgPnlDisableVinOVFault.Checked = Convert.ToBoolean(bit3);
+            chkCfgCfgPnlDisableVinOVFault.Checked = Convert.ToBoolean(Tools.GetBits(values[1], 3, 1));
 
-            bit5 = Tools.GetBits(values[1], 5, 1);
-            chkCfgCfgPnlDisableIoutOCFault.Checked = Convert.ToBoolean(bit5);
+            chkCfgCfgPnlDisableIoutOCFault.Checked = Convert.ToBoolean(Tools.GetBits(values[1], 5, 1));
         }
 
         private void tabModes_SelectedIndexChanged(object sender, EventArgs e) {
@@ -641,9 +624,8 @@ namespace BraroTix {
             // inside the RTF body.
             var fmt = new {NewLine = @" \line", Name = CmdCtrl.moduleDisplayName, Value = "EN"};
             string hintText = StringLib.HaackFormatter.HaackFormat(HintDictionary.GetHint(command, CmdCtrl.itemType), fmt);
-            string rtf = @"{\rtf1\ansi " + @"\b " + command + " (" + hexCode + "h)" + @"\b0 " + @"\line " +
-                         hintText + "}";
-            rtbHint.Rtf = rtf;
+            rtbHint.Rtf = @"{\rtf1\ansi " + @"\b " + command + " (" + hexCode + "h)" + @"\b0 " + @"\line " +
+                          hintText + "}";
             tabLogInfo.SelectTab(tabHint);
         }
 
@@ -670,8 +652,7 @@ namespace BraroTix {
 
             if (control != null) {
                 if (control is TextBox) {
-                    TextBox txtBox = (TextBox) control;
-                    txtBox.Copy();
+                    ((TextBox) control).Copy();
                 }
 
                 if (control is ListBox) {
@@ -713,7 +694,7 @@ namespace BraroTix {
             try {
                 byte[] buffer = new byte[MyHid.Capabilities.InputReportByteLength];
                 byte[] dataByte = new byte[1];
-                dataByte[0] = Convert.ToByte(operation);
+                dataByte[0] = operation;
                 byte[] data = null;
 
                 const int intPage = 0x01;

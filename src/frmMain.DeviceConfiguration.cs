@@ -308,8 +308,7 @@ namespace BraroTix
             // The current hex is padded to 16 binary digits and reversed so that index n is bit n,
             // counted from the least significant bit.
             string binaryValue = Tools.HexToBinary(this.txtCfgConfPnlDisableFaultHex.Text).PadLeft(16, '0');
-            char[] bits = new char[6];
-            bits = binaryValue.ToCharArray();
+            char[] bits = binaryValue.ToCharArray();
             Array.Reverse(bits);
 
             int binVal = 0;
@@ -365,8 +364,7 @@ namespace BraroTix
             {
                 // All three checkbox handlers rebuild the word the same way and show it as four
                 // hex digits.
-                int val = BuildDisableFaultWord();
-                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
+                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(BuildDisableFaultWord()),4);
                 CheckCfgDISABLE_FAULTHex();
             }
             catch (Exception ex)
@@ -414,8 +412,7 @@ namespace BraroTix
         {
             try
             {
-                int val = BuildDisableFaultWord();
-                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
+                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(BuildDisableFaultWord()),4);
                 CheckCfgDISABLE_FAULTHex();
             }
             catch (Exception ex)
@@ -428,8 +425,7 @@ namespace BraroTix
         {
             try
             {
-                int val = BuildDisableFaultWord();
-                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(val),4);
+                txtCfgConfPnlDisableFaultHex.Text = Tools.ConvertPadHex(Tools.dec2hex(BuildDisableFaultWord()),4);
                 CheckCfgDISABLE_FAULTHex();
             }
             catch (Exception ex)
@@ -447,11 +443,10 @@ namespace BraroTix
         /// </summary>
         private void ReadDeviceConfiguration(int page)
         {
-            // read device configuration 
-            bool _success = CmdCtrl.ReadDeviceConfiguration(page);
             byte[] response = null;
 
-            if (_success)
+            // read device configuration 
+            if (CmdCtrl.ReadDeviceConfiguration(page))
             {
                 // The fields are refreshed from the cache before the status word is read, and the
                 // status read clears flags raised by the read.
@@ -476,8 +471,7 @@ namespace BraroTix
             byte[] response = null;
             
             // save device configuration 
-            bool _success = CmdCtrl.SaveDeviceConfiguration(page, out response);
-            if (_success)
+            if (CmdCtrl.SaveDeviceConfiguration(page, out response))
             {
                 // After a successful save the fields are refreshed and the status word is read to
                 // clear flags raised by the save.
@@ -513,10 +507,9 @@ namespace BraroTix
             if (hostDetected)
             {
                 // Saving needs explicit confirmation. Choosing No does nothing.
-                DialogResult iExit = MessageBox.Show(
+                if (MessageBox.Show(
                     "Are you sure you want to save configuration?",
-                    "Save Configuration?", MessageBoxButtons.YesNo);
-                if (iExit == DialogResult.Yes)
+                    "Save Configuration?", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     WriteToLogs("Saving device configuration");
                     if (SaveDeviceConfiguration(CmdCtrl.intSelectedDeviceIdx, true))

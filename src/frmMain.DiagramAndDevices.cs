@@ -1288,8 +1288,7 @@ namespace BraroTix
 
         private PictureBox GetDiagramDevicePbox(int index)
         {
-            PictureBox pbx = (PictureBox)this.pnlDiagram.Controls["pbxDevice" + index + "Image"];
-            return pbx;
+            return (PictureBox)this.pnlDiagram.Controls["pbxDevice" + index + "Image"];
         }
 
         private void InitDeviceImage()

@@ -33,8 +33,7 @@ namespace BraroTix
         {
             // Inverse of CalculatePercentOfValue. For example, 80 with limit 125 gives 100. The
             // cast to double stops integer division from turning 80/100 into 0.
-            double limitValue = (double) value / 100 * limit;
-            return limitValue;
+            return (double) value / 100 * limit;
         }
         
         /// <summary>
@@ -47,8 +46,7 @@ namespace BraroTix
         {
             // The result is floored, not rounded, so 99.9% comes out as 99. A limit of 0 gives an
             // infinite or NaN result before the cast.
-            int percentOfVal = (int)Math.Floor(value/ limit * 100);
-            return percentOfVal;
+            return (int)Math.Floor(value/ limit * 100);
         }
 
         /// <summary>
@@ -60,8 +58,7 @@ namespace BraroTix
         {
             // Hex text is at least two digits and upper case: 5 gives "05" and 200 gives "C8".
             // Negative input produces eight hex digits.
-            string formattedHex = Convert.ToString(value, 16).PadLeft(2, '0').ToUpper();
-            return formattedHex;
+            return Convert.ToString(value, 16).PadLeft(2, '0').ToUpper();
         }
 
         /// <summary>
@@ -376,12 +373,10 @@ namespace BraroTix
                     break;
                 case "value":
                     //coerce the value within min and max
-                    double minFaultOVLimit = 0;
-                    double maxFaultOVLimit = limit;
                     // Text that is no number is put back from the spinner, as "percent" shows it.
                     if (!double.TryParse(val.Text, out voltValue))
                         goto case "percent";
-                    voltValue = Tools.CoerceValue(voltValue, minFaultOVLimit, maxFaultOVLimit);
+                    voltValue = Tools.CoerceValue(voltValue, 0, limit);
                     val.Text = Convert.ToString(voltValue);
 
                     // The percent is floored. With limit 435 and value 100: 100/435*100 = 22.98,
@@ -468,15 +463,14 @@ namespace BraroTix
             {
                 return;
             }
-            string HexValue = textBox.Text;
 
             // The comparison is done on integers, so "0A" and "000A" count as equal and padding
             // differences never trigger the highlight.
-            int IntHexValue = Tools.HexToDecimal(HexValue);
+            int IntHexValue = Tools.HexToDecimal(textBox.Text);
 
-            int OldVinOVFault = Tools.HexToDecimal(storedValue);
+            int storedIntValue = Tools.HexToDecimal(storedValue);
             // only if the fields are not same will the background color will turn.
-            if (OldVinOVFault != IntHexValue)
+            if (storedIntValue != IntHexValue)
             {
                 // MOD_COLOR marks a value that differs from the stored device value and has not
                 // been written yet.
@@ -502,7 +496,7 @@ namespace BraroTix
         private void SuppressNonHexKey(object sender, KeyEventArgs e)
         {
             //Supress non-hex letter keys
-            if (((int)e.KeyCode > 70) && ((int)e.KeyCode <= (int)90) && (!e.Control) && (!e.Alt))
+            if (((int)e.KeyCode > 70) && ((int)e.KeyCode <= 90) && (!e.Control) && (!e.Alt))
             { // upper case - 70-90 is Hex , 65-90 is alphabet, shift key toggles case, 9 - tab
                 e.SuppressKeyPress = true;
             }
@@ -702,8 +696,7 @@ namespace BraroTix
         {
             // The hosts are searched again to find out whether anything is still connected. The
             // display is reset only when nothing is found.
-            bool FindHostSucess = FindHosts();
-            if (!FindHostSucess)
+            if (!FindHosts())
             {
                 WriteToLogs("Please check the connection");
                 InitializeDisplay();
@@ -711,12 +704,10 @@ namespace BraroTix
         }
         private void SetPage(int index)
         {
-            bool success = false;
             byte[] buffer = null;
-            success = CmdCtrl.SetPage(index, out buffer);
             // When PAGE fails, STATUS_CML is read; on PMBus that register reports communication
             // and command errors, so the cause of the failure is captured.
-            if (!success)
+            if (!CmdCtrl.SetPage(index, out buffer))
             {
                     ReadStatusCML(out buffer);
             }

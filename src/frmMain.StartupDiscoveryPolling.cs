@@ -345,7 +345,7 @@ namespace BraroTix
                             NumericUpDown numVal = (NumericUpDown) num;
                             // The value is set before the range is widened. 100 has to be valid
                             // under the range in force at that moment, or NumericUpDown throws.
-                            numVal.Value = (decimal)100;
+                            numVal.Value = 100;
                             numVal.Minimum = (decimal)0.0;
                             numVal.Maximum = (decimal)100.0;
                         }
@@ -459,7 +459,7 @@ namespace BraroTix
                 if (ctrl is Panel)
                     foreach (Control lbl in ctrl.Controls)
                         if (lbl is Label && lbl.Name.Contains("Val"))                        
-                            ((Label)lbl).Text = string.Empty;                                                                        
+                            lbl.Text = string.Empty;                                                                        
                                     
             }                
 
@@ -504,9 +504,7 @@ namespace BraroTix
         private bool SendCommand(string command, out byte[] inputReportBuffer)
         {
             // A zero-length payload sends the command with no data bytes.
-            byte[] dummy = new byte[0];
-            bool success = SendCommand(command, out inputReportBuffer, dummy);
-            return success;
+            return SendCommand(command, out inputReportBuffer, new byte[0]);
         }
         private bool SendCommand(string command, out byte[] inputReportBuffer, byte[] dataToSend)
         {

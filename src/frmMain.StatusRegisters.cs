@@ -132,10 +132,8 @@ namespace BraroTix
             byte[] inputReportBuffer = new byte[MyHid.Capabilities.InputReportByteLength];
             // One data byte is written with the command. The meaning of this value is set by the
             // device, not by this code.
-            byte numByte = System.Convert.ToByte(255);
-            byte[] outputData = { numByte };
-            bool passed = SendCommand("MFR_CLEAR_FLT_CNTR_1", out inputReportBuffer, outputData);
-            return passed;
+            byte[] outputData = { 255 };
+            return SendCommand("MFR_CLEAR_FLT_CNTR_1", out inputReportBuffer, outputData);
         }
 
         private bool ClearMfrClearFltCntr2()
@@ -143,10 +141,8 @@ namespace BraroTix
             if (CmdCtrl.intSelectedDeviceIdx == 0)
                 return false;
             byte[] inputReportBuffer = new byte[MyHid.Capabilities.InputReportByteLength];
-            byte numByte = System.Convert.ToByte(26);
-            byte[] outputData = { numByte };
-            bool passed = SendCommand("MFR_CLEAR_FLT_CNTR_2", out inputReportBuffer, outputData);
-            return passed;
+            byte[] outputData = { 26 };
+            return SendCommand("MFR_CLEAR_FLT_CNTR_2", out inputReportBuffer, outputData);
         }
         private void btnStatusReadAllStatus_Click(System.Object sender, System.EventArgs e)
         {
@@ -238,7 +234,6 @@ namespace BraroTix
             if (!hostDetected)
                 return false;
 
-            bool passed = false;
             byte[] inputReportBuffer = null;
 
             // The page must be selected before any STATUS_ reads, because the following commands
@@ -285,8 +280,7 @@ namespace BraroTix
 
             // This returns true whenever a host is detected. Individual read failures are only
             // logged.
-            passed = true;
-            return passed;
+            return true;
         }
 
 
@@ -352,11 +346,11 @@ namespace BraroTix
             {
                 // OPERATION is written as one hex byte: 0x80 for "On", 0x00 for anything else.
                 // These are the same values stored in byteDeviceOperationStatus.
-                txtCfgConfPnlOperationHex.Text = string.Format("{0:X2}", Convert.ToInt32(0x80)).PadLeft(2, '0');
+                txtCfgConfPnlOperationHex.Text = string.Format("{0:X2}", 0x80).PadLeft(2, '0');
             }
             else
             {
-                txtCfgConfPnlOperationHex.Text = string.Format("{0:X2}", Convert.ToInt32(0x00)).PadLeft(2, '0');
+                txtCfgConfPnlOperationHex.Text = string.Format("{0:X2}", 0x00).PadLeft(2, '0');
             }
             CheckCfgOPERATIONHex();
         }
@@ -668,8 +662,6 @@ namespace BraroTix
             {
                 byte byteStatusBits = 0;
                 int bitVal = 0;
-                string strBit = string.Empty;
-                string labelName = string.Empty;
 
 
                 // The same buffer layout is used as in UpdateStatusPanel: a single byte is the
@@ -743,7 +735,7 @@ namespace BraroTix
                 {
                     btnEnable.Text = "Enable Device";
                     pboxDevice.BackColor = WHITE;
-                    CmdCtrl.byteDeviceOperationStatus[page] = Convert.ToByte(0x00);
+                    CmdCtrl.byteDeviceOperationStatus[page] = 0x00;
 
 
                 }
@@ -751,7 +743,7 @@ namespace BraroTix
                 {
                     btnEnable.Text = "Disable Device";
                     pboxDevice.BackColor = ENABLED_COLOR;
-                    CmdCtrl.byteDeviceOperationStatus[page] = Convert.ToByte(0x80);
+                    CmdCtrl.byteDeviceOperationStatus[page] = 0x80;
                 }
             }
             catch (Exception)
@@ -772,7 +764,7 @@ namespace BraroTix
                 if (clear)
                 {
                     pbox.BackColor = WHITE;
-                    CmdCtrl.byteDeviceOperationStatus[CmdCtrl.intSelectedDeviceIdx] = Convert.ToByte(0x00);
+                    CmdCtrl.byteDeviceOperationStatus[CmdCtrl.intSelectedDeviceIdx] = 0x00;
                 }
                 else
                 {
@@ -786,7 +778,7 @@ namespace BraroTix
                 if (pbox.BackColor != WHITE && CmdCtrl.intSelectedDeviceIdx > 0)
                 {
                     pbox.BackColor = ENABLED_COLOR; //Skip if raised previously - Toggle to green ON
-                    CmdCtrl.byteDeviceOperationStatus[CmdCtrl.intSelectedDeviceIdx] = Convert.ToByte(0x80);
+                    CmdCtrl.byteDeviceOperationStatus[CmdCtrl.intSelectedDeviceIdx] = 0x80;
 
                 }
                 else if (CmdCtrl.intSelectedDeviceIdx == 0 && pbox.BackColor == FAULT_COLOR)
@@ -920,7 +912,6 @@ namespace BraroTix
                 string strBit = string.Empty;
                 byte byteStatusBits1Mfr = 0;
                 int bitVal1Mfr = 0;
-                string strBit1Mfr = string.Empty;
 
                 int devOpMode = 0;
                 bool isMonitorRegister = false;

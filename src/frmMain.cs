@@ -1051,9 +1051,7 @@ namespace BraroTix {
 		/// effects other than that size.
 		/// </summary>
 		private void UpdatePollingRateShape() {
-			float vectA = LogScaledPollingRate(0);
-			float vectB = LogScaledPollingRate(1);
-			ResizeShapeFromPolar(vectA, vectB);
+			ResizeShapeFromPolar(LogScaledPollingRate(0), LogScaledPollingRate(1));
 		}
 
 		private void ResizeShapeFromPolar(float a, float b) {
@@ -1077,7 +1075,7 @@ namespace BraroTix {
 		private float LogScaledPollingRate(float x) {
 			// x is used as 0 or 1. For x = 0 this is log10(1 + 0/1) = 0. For x = 1 it is log10(1 +
 			// rate/500000); for example, rate 500000 gives log10(2) ≈ 0.301.
-			return (float)Log10(1 + (double)((nudMonitorPollingRatems.Value * (decimal)x)) / (Math.Pow(500000, (double)x)));
+			return (float)Log10(1 + (double)((nudMonitorPollingRatems.Value * (decimal)x)) / (Math.Pow(500000, x)));
 		}
 
 		/// <summary>
@@ -1117,7 +1115,7 @@ namespace BraroTix {
 				if (os.Platform == PlatformID.Win32NT && os.Version != null) {
 					// Builds "major.minor". Only "10.0" gets a specific message; every other NT
 					// version falls to the default trace.
-					string versionNumber = ((int)os.Version.Major) + "." + ((int)os.Version.Minor);
+					string versionNumber = os.Version.Major + "." + os.Version.Minor;
 					switch (versionNumber) {
 						case "10.0":
 							Trace.Write("Sorry, Windows 10 is not currently supported\npress<Cancel> to exit GUI");
@@ -1145,17 +1143,7 @@ namespace BraroTix {
 		/// modules.
 		/// </summary>
 		bool AreCardsConnected(ref bool isHIDDongleConnected) {
-			bool AreCardsConnected;
-
-			AreCardsConnected = false;
-			if (isHIDDongleConnected)
-			{
-				AreCardsConnected = true;
-			}
-			else {
-				AreCardsConnected = false;
-			}
-			return AreCardsConnected;
+			return isHIDDongleConnected;
 		}
 
 		private void enableCardSelect(bool enable) {

@@ -190,7 +190,7 @@ namespace Microsoft.VisualBasic.PowerPacks
             set { Set(ref backStyle, value); }
         }
 
-        // Kept only: the fill colours show with a fill style, which no caller sets
+        // Stored, not drawn: the fill colours show only with a fill style, which no caller sets
         public Color FillColor { get; set; } = Color.Black;
 
         public Color FillGradientColor { get; set; } = Color.LightGray;
