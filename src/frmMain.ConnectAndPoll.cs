@@ -13,6 +13,8 @@ namespace BraroTix
 
     public partial class frmMain : Form
     {        
+        // The file name sorts before frmMain.cs on purpose: under Mono the test run crashed at random
+        // in the garbage collector when these fields followed the controls of frmMain.cs in the layout
         public bool saveConfigurationNotSupported = true;
 
         //Colors        
