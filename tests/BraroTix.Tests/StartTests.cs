@@ -55,16 +55,10 @@ namespace BraroTix.Tests
         public void FileExitClosesTheWindow()
         {
             // File > Exit ends WinForms for the whole domain, so it runs in a domain of its own.
+            // The domain stays loaded: unloading one that ran WinForms can crash Mono
             AppDomain domain = AppDomain.CreateDomain("FileExit", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                FileExit run = (FileExit)domain.CreateInstanceAndUnwrap(typeof(FileExit).Assembly.FullName, typeof(FileExit).FullName);
-                Assert.True(run.Click());
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            FileExit run = (FileExit)domain.CreateInstanceAndUnwrap(typeof(FileExit).Assembly.FullName, typeof(FileExit).FullName);
+            Assert.True(run.Click());
         }
     }
 
